@@ -1,0 +1,133 @@
+using System;
+using System.Collections;
+using System.Runtime.InteropServices;
+using System.Runtime.InteropServices.ComTypes;
+
+namespace Interop.Norsafen
+{
+    internal sealed partial class ICOMMobilePresenceEvents_EventProvider : ICOMMobilePresenceEvents_Event, IDisposable
+    {
+        private WeakReference m_wkConnectionPointContainer;
+
+        private ArrayList m_aEventSinkHelpers;
+
+        private IConnectionPoint m_ConnectionPoint;
+
+        /// <summary>
+        /// The connection point is found on the weakly held source. A collected source makes this
+        /// cast or call fail.
+        /// </summary>
+        private void Init()
+        {
+            IConnectionPoint iConnectionPoint = null;
+            Guid tagCLSID_ICOMMobilePresenceEvents = new Guid
+                (
+                    new byte[]
+                {
+                    115, 
+                    84, 
+                    189, 
+                    184, 
+                    130, 
+                    110, 
+                    94, 
+                    75, 
+                    170, 
+                    135, 
+                    62, 
+                    151, 
+                    28, 
+                    119, 
+                    28, 
+                    237
+                });
+            ((IConnectionPointContainer)this.m_wkConnectionPointContainer.Target).FindConnectionPoint(ref tagCLSID_ICOMMobilePresenceEvents, out iConnectionPoint);
+            this.m_ConnectionPoint = (IConnectionPoint)iConnectionPoint;
+            this.m_aEventSinkHelpers = new ArrayList();
+        }
+
+        public void add_onPresenceChanged(ICOMMobilePresenceEvents_onPresenceChangedEventHandler handler)
+        {
+            bool lockTaken = false;
+            try
+            {
+                System.Threading.Monitor.Enter((object)this, ref lockTaken);
+                // The connection point is created lazily on first add and also after the last
+                // removal reset it.
+                if (this.m_ConnectionPoint == null)
+                {
+                    this.Init();
+                }
+                ICOMMobilePresenceEvents_SinkHelper sinkHelper = new ICOMMobilePresenceEvents_SinkHelper();
+                int pdwCookie = 0;
+                // The sink is listed only after Advise succeeds, so every listed sink has a valid
+                // cookie.
+                this.m_ConnectionPoint.Advise((object)sinkHelper, out pdwCookie);
+                sinkHelper.m_dwCookie = pdwCookie;
+                sinkHelper.m_onPresenceChangedDelegate = handler;
+                this.m_aEventSinkHelpers.Add((object)sinkHelper);
+            }
+            finally
+            {
+                if (lockTaken)
+                    System.Threading.Monitor.Exit((object)this);
+            }
+        }
+
+        /// <summary>
+        /// Removes the first sink whose delegate equals the handler. Duplicate subscriptions need
+        /// one removal each.
+        /// </summary>
+        public void remove_onPresenceChanged(ICOMMobilePresenceEvents_onPresenceChangedEventHandler handler)
+        {
+            bool lockTaken = false;
+            try
+            {
+                System.Threading.Monitor.Enter((object)this, ref lockTaken);
+                if (this.m_aEventSinkHelpers != null)
+                {
+                    int count = this.m_aEventSinkHelpers.Count;
+                    for (int index = 0; index < count; ++index)
+                    {
+                        ICOMMobilePresenceEvents_SinkHelper eventSinkHelper = (ICOMMobilePresenceEvents_SinkHelper)this.m_aEventSinkHelpers[index];
+                        if (eventSinkHelper.m_onPresenceChangedDelegate != null && eventSinkHelper.m_onPresenceChangedDelegate.Equals((object)handler))
+                        {
+                            this.m_aEventSinkHelpers.RemoveAt(index);
+                            this.m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
+                            // count was read before removal, so this fires when the last sink
+                            // goes. The connection point is then released and reset for a fresh
+                            // Init.
+                            if (count <= 1)
+                            {
+                                Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
+                                this.m_ConnectionPoint = (IConnectionPoint)null;
+                                this.m_aEventSinkHelpers = (ArrayList)null;
+                            }
+                            break;
+                        }
+                    }
+                }
+            }
+            finally
+            {
+                if (lockTaken)
+                    System.Threading.Monitor.Exit((object)this);
+            }
+        }
+
+        /// <summary>
+        /// A weak reference leaves the source's lifetime to its other owners.
+        /// </summary>
+        public ICOMMobilePresenceEvents_EventProvider(object connectionPointContainer)
+        {
+            this.m_wkConnectionPointContainer = new WeakReference((object)(IConnectionPointContainer)connectionPointContainer, false);
+        }
+
+        public void Dispose()
+        {
+            // Cleanup runs now, and the finalizer is suppressed so it does not repeat.
+            this.Finalize();
+            GC.SuppressFinalize((object)this);
+        }
+    }
+}
