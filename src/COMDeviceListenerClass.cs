@@ -41,5 +41,10 @@ namespace Interop.Norsafen
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(11)]
 		public virtual extern bool GetHoldState([ComAliasName("Interop.Norsafen.COMLineType")] COMLineType lineType);
+		public virtual extern event ICOMDeviceListenerEvents_onHeadsetButtonPressedEventHandler onHeadsetButtonPressed;
+		public virtual extern event ICOMDeviceListenerEvents_onHeadsetStateChangedEventHandler onHeadsetStateChanged;
+		public virtual extern event ICOMDeviceListenerEvents_onBaseButtonPressedEventHandler onBaseButtonPressed;
+		public virtual extern event ICOMDeviceListenerEvents_onBaseStateChangedEventHandler onBaseStateChanged;
+		public virtual extern event ICOMDeviceListenerEvents_onATDStateChangedEventHandler onATDStateChanged;
     }
 }

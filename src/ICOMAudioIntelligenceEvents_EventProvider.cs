@@ -265,7 +265,7 @@ namespace Interop.Norsafen
         public void Dispose()
         {
             // Cleanup runs immediately, and the finalizer is suppressed to avoid a second run.
-            this.Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             GC.SuppressFinalize((object)this);
         }
     }

@@ -124,7 +124,7 @@ namespace Interop.Norsafen
         public void Dispose()
         {
             // Performs cleanup eagerly and stops the finalizer from repeating it.
-            this.Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             GC.SuppressFinalize((object)this);
         }
     }

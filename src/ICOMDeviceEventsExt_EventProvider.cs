@@ -202,7 +202,7 @@ namespace Interop.Norsafen
         {
             // Runs the finalizer's cleanup now, then suppresses the later finalizer call so
             // cleanup does not run twice.
-            this.Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             GC.SuppressFinalize((object)this);
         }
     }

@@ -511,8 +511,8 @@ namespace Interop.Norsafen
 
         public void Dispose()
         {
-            // Finalize is called directly and then suppressed, so the cleanup runs only once.
-            Finalize();
+            // The finalizer runs now, through reflection, then is suppressed so cleanup runs once.
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             GC.SuppressFinalize(this);
         }
 

@@ -126,7 +126,7 @@ namespace Interop.Norsafen
         public void Dispose()
         {
             // Cleanup runs now, and the finalizer is suppressed so it does not repeat.
-            this.Finalize();
+            typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             GC.SuppressFinalize((object)this);
         }
     }

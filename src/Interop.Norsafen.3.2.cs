@@ -290,6 +290,8 @@ namespace Interop.Norsafen
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [DispId(0x60020001)]
         public virtual extern void UnRegister([MarshalAs(UnmanagedType.Interface)] IComSession session);
+        public virtual extern event ISessionCOMManagerEvents_CallStateChangedEventHandler CallStateChanged;
+        public virtual extern event ISessionCOMManagerEvents_DeviceStateChangedEventHandler DeviceStateChanged;
     }
 
     [Guid("66D1C8A6-E481-47E0-ABE9-0965B4C3BED8")]

@@ -5,63 +5,10 @@ using System.Runtime.InteropServices;
 namespace Interop.Norsafen
 {
 
-    /// <summary>
-    /// Values pass as integers across COM, so numbers must stay as the type library defines them;
-    /// renumbering breaks the mapping with no compile error.
-    /// </summary>
-    public enum CallState
-    {
-        CallState_Unknown = 0,
-        CallState_AcceptCall = 1,
-        CallState_TerminateCall = 2,
-        CallState_HoldCall = 3,
-        CallState_Resumecall = 4,
-        CallState_Flash = 5,
-        CallState_CallInProgress = 6,
-        CallState_CallRinging = 7,
-        CallState_CallEnded = 8,
-        CallState_TransferToHeadSet = 9,
-        CallState_TransferToSpeaker = 10,
-        CallState_MuteON = 11,
-        CallState_MuteOFF = 12,
-        CallState_MobileCallRinging = 13,
-        CallState_MobileCallInProgress = 14,
-        CallState_MobileCallEnded = 15,
-        CallState_Don = 16,
-        CallState_Doff = 17,
-        CallState_CallIdle = 18,
-        CallState_Play = 19,
-        CallState_Pause = 20,
-        CallState_Stop = 21,
-        CallState_DTMFKey = 22,
-        CallState_RejectCall = 23
-    }
-    /// <summary>
-    /// Holds only the unknown value; other integers from the device still cast into this enum
-    /// without error.
-    /// </summary>
-    public enum RingTone
-    {
-        RingTone_Unknown = 0
-    }
     public enum AudioRoute
     {
         AudioRoute_ToHeadset = 0,
         AudioRoute_ToSpeaker = 1
-    }
-    /// <summary>
-    /// Starts at 1, so a default-initialized value of 0 matches no named member.
-    /// </summary>
-    public enum DeviceEventKind
-    {
-        DeviceEventKind_Docked = 1,
-        DeviceEventKind_UnDocked = 2,
-        DeviceEventKind_TalkPress = 3,
-        /// <summary>
-        /// Unknown is 4 here rather than 0, unlike the other enums; a zero check does not detect an
-        /// unknown kind.
-        /// </summary>
-        DeviceEventKind_Unknown = 4
     }
     public enum DeviceState
     {
@@ -178,14 +125,6 @@ namespace Interop.Norsafen
         HeadsetState_BatteryInfo = 11,
         HeadsetState_SerialNumber = 12,
         HeadsetState_Proximity = 13
-    }
-    public enum Proximity
-    {
-        Proximity_ProximityUnknown = 0,
-        Proximity_Near = 1,
-        Proximity_Far = 2,
-        Proximity_ProximityDisabled = 3,
-        Proximity_ProximityEnabled = 4
     }
     /// <summary>
     /// Values 1 through 31 are contiguous; the enum is kept in sync with the type library by value,

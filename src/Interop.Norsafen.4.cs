@@ -2,7 +2,7 @@ namespace Interop.Norsafen
 {
 
 	/// <summary>__MIDL___MIDL_itf_Norsafen_0000_0000_0035</summary>
-	public enum __MIDL___MIDL_itf_Norsafen_0000_0000_0035
+	public enum HeadsetStateChange
 	{
 		/// <summary>HeadsetStateChange_Unknown -> 0</summary>
 		HeadsetStateChange_Unknown = 0,
@@ -105,7 +105,7 @@ namespace Interop.Norsafen
 	}
 
 	/// <summary>__MIDL___MIDL_itf_Norsafen_0000_0000_0036</summary>
-	public enum __MIDL___MIDL_itf_Norsafen_0000_0000_0036
+	public enum BaseButton
 	{
 		/// <summary>BaseButton_Unknown -> 0</summary>
 		BaseButton_Unknown = 0,
@@ -157,7 +157,7 @@ namespace Interop.Norsafen
 	}
 
 	/// <summary>__MIDL___MIDL_itf_Norsafen_0000_0000_0037</summary>
-	public enum __MIDL___MIDL_itf_Norsafen_0000_0000_0037
+	public enum BaseStateChange
 	{
 		/// <summary>BaseStateChange_Unknown -> 0</summary>
 		BaseStateChange_Unknown = 0,
@@ -200,7 +200,7 @@ namespace Interop.Norsafen
 	}
 
 	/// <summary>__MIDL___MIDL_itf_Norsafen_0000_0000_0038</summary>
-	public enum __MIDL___MIDL_itf_Norsafen_0000_0000_0038
+	public enum ATDStateChange
 	{
 		/// <summary>ATDStateChange_Unknown -> -1</summary>
 		ATDStateChange_Unknown = -1,

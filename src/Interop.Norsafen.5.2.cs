@@ -115,7 +115,7 @@ namespace Interop.Norsafen {
     /// Sequential feature numbers, not bit flags, unlike the feature-lock flags above. A value
     /// names a single feature.
     /// </summary>
-    public enum __MIDL___MIDL_itf_Norsafen_0001_0011_0012 {
+    public enum FeatureType {
         
         FeatureType_AntiStartle = 1,
         
@@ -537,7 +537,7 @@ namespace Interop.Norsafen {
     /// <summary>
     /// Numbered from 1; zero is not a named kind of custom data.
     /// </summary>
-    public enum __MIDL___MIDL_itf_Norsafen_0001_0020_0018 {
+    public enum CustomData {
         
         CustomData_Password = 1,
         
@@ -593,7 +593,7 @@ namespace Interop.Norsafen {
     }
     
     
-    public enum __MIDL___MIDL_itf_Norsafen_0001_0020_0021 {
+    public enum DDSoftphoneID {
         
         DDSoftphoneID_Unknown = 0,
         
@@ -623,7 +623,7 @@ namespace Interop.Norsafen {
     }
     
     
-    public enum __MIDL___MIDL_itf_Norsafen_0001_0020_0022 {
+    public enum DDPresence {
         
         DDPresence_Unknown = 0,
         
@@ -641,7 +641,7 @@ namespace Interop.Norsafen {
     }
     
     
-    public enum __MIDL___MIDL_itf_Norsafen_0001_0020_0023 {
+    public enum DDCallState {
         
         DDCallState_Unknown = 0,
         
@@ -657,7 +657,7 @@ namespace Interop.Norsafen {
     }
     
     
-    public enum __MIDL___MIDL_itf_Norsafen_0001_0020_0024 {
+    public enum HIDPipeMode {
         
         HIDPipeMode_Unknown = 0,
         

@@ -500,12 +500,12 @@ namespace Interop.Norsafen
 		}
 
 		/// <summary>
-		/// Runs the finalizer cleanup directly, then suppresses finalization so that cleanup does
+		/// Runs the finalizer cleanup now, then suppresses finalization so that cleanup does
 		/// not run a second time.
 		/// </summary>
 		public void Dispose()
 		{
-			Finalize();
+			typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
 			GC.SuppressFinalize(this);
 		}
 	}
@@ -913,7 +913,7 @@ namespace Interop.Norsafen
 
 		public void Dispose()
 		{
-			Finalize();
+			typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
 			GC.SuppressFinalize(this);
 		}
 	}

@@ -129,6 +129,8 @@ namespace Interop.Norsafen
         public virtual extern COMDevice GetActiveDevice();
         [DispId(5)]
         public virtual extern void Unregister();
+        public virtual extern event ICOMCallEvents_onCallRequestedEventHandler onCallRequested;
+        public virtual extern event ICOMCallEvents_onCallStateChangedEventHandler onCallStateChanged;
     }
 
     /// <summary>
@@ -146,6 +148,8 @@ namespace Interop.Norsafen
         public virtual extern void Register([MarshalAs(UnmanagedType.BStr)] string PluginName, [MarshalAs(UnmanagedType.Interface)] out COMSession pSession);
         [DispId(2)]
         public virtual extern void Unregister([MarshalAs(UnmanagedType.Interface)] COMSession pSession);
+        public virtual extern event ICOMSessionManagerEvents_onDeviceStateChangedEventHandler onDeviceStateChanged;
+        public virtual extern event ICOMSessionManagerEvents_onCallStateChangedEventHandler onCallStateChanged;
     }
 
     /// <summary>

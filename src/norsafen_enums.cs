@@ -268,7 +268,7 @@ namespace Interop.Norsafen
         LineType_Mobile = 2
     }
 
-    public enum __MIDL___MIDL_itf_Norsafen_0000_0000_0011 : int
+    public enum AudioLocation : int
     {
         AudioLocation_Headset = 0,
         AudioLocation_Handset = 1
@@ -300,7 +300,7 @@ namespace Interop.Norsafen
         BTChargingStatus_NotBatteryPowered = 6
     }
 
-    public enum __MIDL___MIDL_itf_Norsafen_0000_0000_0014 : int
+    public enum HeadsetType : int
     {
         /// <summary>
         /// Headset type values are not contiguous. 12 is unused, and 13 to 17 are declared after
@@ -341,7 +341,7 @@ namespace Interop.Norsafen
         HeadsetType_Hermit2Lite491 = 17
     }
 
-    public enum __MIDL___MIDL_itf_Norsafen_0000_0000_0015 : int
+    public enum AudioLinkState : int
     {
         AudioLinkState_Idle = 0,
         AudioLinkState_Pending = 1,
@@ -351,13 +351,13 @@ namespace Interop.Norsafen
         AudioLinkState_Lost = 5
     }
 
-    public enum __MIDL___MIDL_itf_Norsafen_0000_0000_0016 : int
+    public enum DeviceType : int
     {
         DeviceType_Base = 1,
         DeviceType_Headset = 2
     }
 
-    public enum __MIDL___MIDL_itf_Norsafen_0000_0000_0017 : int
+    public enum AudioBandwidth : int
     {
         AudioBandwidth_Unknown = 0,
         AudioBandwidth_NarrowBand = 1,
@@ -418,14 +418,14 @@ namespace Interop.Norsafen
         ToneLevel_MaxTreble = 6
     }
 
-    public enum __MIDL___MIDL_itf_Norsafen_0000_0000_0022 : int
+    public enum ActiveCallRing : int
     {
         ActiveCallRing_Ignore = 0,
         ActiveCallRing_RingOnce = 1,
         ActiveCallRing_RingContinuous = 2
     }
 
-    public enum __MIDL___MIDL_itf_Norsafen_0000_0000_0023 : int
+    public enum AudioLimit : int
     {
         AudioLimit_Off = 0,
         AudioLimit_EightyFive = 1,
@@ -588,7 +588,7 @@ namespace Interop.Norsafen
         BaseEventTypeExt_DeskphoneHeadset = 31 /*0x0000001F*/
     }
 
-    public enum __MIDL___MIDL_itf_Norsafen_0000_0000_0030 : int
+    public enum FeatureLock : int
     {
         /// <summary>
         /// Each feature lock is one bit, and None (0) means no locks.
@@ -687,7 +687,7 @@ namespace Interop.Norsafen
         MobileCallState_CallerID = 4
     }
 
-    public enum __MIDL___MIDL_itf_Norsafen_0000_0000_0034 : int
+    public enum DeviceEventType : int
     {
         /// <summary>
         /// The paired values alternate button and state events for each of headset, base and ATD.
