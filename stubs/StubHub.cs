@@ -4,6 +4,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using System.Runtime.InteropServices;
 using System.Runtime.InteropServices.ComTypes;
 
@@ -41,9 +42,10 @@ namespace Interop.Norsafen.Stubs
         /// </summary>
         public void Raise(Type eventInterface, string method, params object[] args)
         {
+            MethodInfo callback = eventInterface.GetMethod(method);
             foreach (object sink in points[eventInterface.GUID].Sinks.Values.ToArray())
             {
-                eventInterface.GetMethod(method).Invoke(sink, args);
+                callback.Invoke(sink, args);
             }
         }
 
