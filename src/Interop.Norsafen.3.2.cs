@@ -257,8 +257,10 @@ namespace Interop.Norsafen
         /// in it.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(0x60020000)]
         void CallStateChanged([MarshalAs(UnmanagedType.Struct), In] object sender, [MarshalAs(UnmanagedType.Interface), In] _CallStateEventArgs e);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(0x60020001)]
         void DeviceStateChanged([MarshalAs(UnmanagedType.Struct), In] object sender, [MarshalAs(UnmanagedType.Interface), In] _DeviceStateEventArgs e);
     }
 

@@ -3,7 +3,8 @@ using System.Runtime.InteropServices;
 namespace Interop.Norsafen
 {
     /// <summary>
-    /// The legacy event source interfaces are pure dispinterfaces, like ISessionCOMManagerEvents.
+    /// The legacy event source interfaces are pure dispinterfaces, like ISessionCOMManagerEvents,
+    /// and like it number their methods' dispatch ids in order from 0x60020000.
     /// Each method passes the sender as a VARIANT and its event data as an interface, and each
     /// has a delegate of the same parameters for the managed event surface.
     /// </summary>
@@ -13,22 +14,31 @@ namespace Interop.Norsafen
     public interface IBaseCOMEvents
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(0x60020000)]
         void TalkPressed([MarshalAs(UnmanagedType.Struct), In] object sender, [MarshalAs(UnmanagedType.Interface), In] _DeviceEventArgs e);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(0x60020001)]
         void ButtonPressed([MarshalAs(UnmanagedType.Struct), In] object sender, [MarshalAs(UnmanagedType.Interface), In] _DeviceEventArgs e);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(0x60020002)]
         void MuteStateChanged([MarshalAs(UnmanagedType.Struct), In] object sender, [MarshalAs(UnmanagedType.Interface), In] _DeviceEventArgs e);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(0x60020003)]
         void AudioStateChanged([MarshalAs(UnmanagedType.Struct), In] object sender, [MarshalAs(UnmanagedType.Interface), In] _DeviceEventArgs e);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(0x60020004)]
         void FlashPressed([MarshalAs(UnmanagedType.Struct), In] object sender, [MarshalAs(UnmanagedType.Interface), In] _DeviceEventArgs e);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(0x60020005)]
         void SmartPressed([MarshalAs(UnmanagedType.Struct), In] object sender, [MarshalAs(UnmanagedType.Interface), In] _DeviceEventArgs e);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(0x60020006)]
         void BatteryLevelChanged([MarshalAs(UnmanagedType.Struct), In] object sender, [MarshalAs(UnmanagedType.Interface), In] _BatteryLevelEventArgs e);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(0x60020007)]
         void HeadsetStateChanged([MarshalAs(UnmanagedType.Struct), In] object sender, [MarshalAs(UnmanagedType.Interface), In] _HeadsetStateEventArgs e);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(0x60020008)]
         void BaseEventReceived([MarshalAs(UnmanagedType.Struct), In] object sender, [MarshalAs(UnmanagedType.Interface), In] _BaseEventArgs e);
     }
     [ComVisible(false)]
@@ -56,16 +66,22 @@ namespace Interop.Norsafen
     public interface IDeviceCOMEvents
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(0x60020000)]
         void TalkPressed([MarshalAs(UnmanagedType.Struct), In] object sender, [MarshalAs(UnmanagedType.Interface), In] _DeviceEventArgs e);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(0x60020001)]
         void ButtonPressed([MarshalAs(UnmanagedType.Struct), In] object sender, [MarshalAs(UnmanagedType.Interface), In] _DeviceEventArgs e);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(0x60020002)]
         void MuteStateChanged([MarshalAs(UnmanagedType.Struct), In] object sender, [MarshalAs(UnmanagedType.Interface), In] _DeviceEventArgs e);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(0x60020003)]
         void AudioStateChanged([MarshalAs(UnmanagedType.Struct), In] object sender, [MarshalAs(UnmanagedType.Interface), In] _DeviceEventArgs e);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(0x60020004)]
         void FlashPressed([MarshalAs(UnmanagedType.Struct), In] object sender, [MarshalAs(UnmanagedType.Interface), In] _DeviceEventArgs e);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(0x60020005)]
         void SmartPressed([MarshalAs(UnmanagedType.Struct), In] object sender, [MarshalAs(UnmanagedType.Interface), In] _DeviceEventArgs e);
     }
     [ComVisible(false)]
@@ -87,20 +103,28 @@ namespace Interop.Norsafen
     public interface IDeviceCOMEventsExt
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(0x60020000)]
         void TalkPressed([MarshalAs(UnmanagedType.Struct), In] object sender, [MarshalAs(UnmanagedType.Interface), In] _DeviceEventArgs e);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(0x60020001)]
         void ButtonPressed([MarshalAs(UnmanagedType.Struct), In] object sender, [MarshalAs(UnmanagedType.Interface), In] _DeviceEventArgs e);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(0x60020002)]
         void MuteStateChanged([MarshalAs(UnmanagedType.Struct), In] object sender, [MarshalAs(UnmanagedType.Interface), In] _DeviceEventArgs e);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(0x60020003)]
         void AudioStateChanged([MarshalAs(UnmanagedType.Struct), In] object sender, [MarshalAs(UnmanagedType.Interface), In] _DeviceEventArgs e);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(0x60020004)]
         void FlashPressed([MarshalAs(UnmanagedType.Struct), In] object sender, [MarshalAs(UnmanagedType.Interface), In] _DeviceEventArgs e);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(0x60020005)]
         void SmartPressed([MarshalAs(UnmanagedType.Struct), In] object sender, [MarshalAs(UnmanagedType.Interface), In] _DeviceEventArgs e);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(0x60020006)]
         void BatteryLevelChanged([MarshalAs(UnmanagedType.Struct), In] object sender, [MarshalAs(UnmanagedType.Interface), In] _BatteryLevelEventArgs e);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(0x60020007)]
         void HeadsetStateChanged([MarshalAs(UnmanagedType.Struct), In] object sender, [MarshalAs(UnmanagedType.Interface), In] _HeadsetStateEventArgs e);
     }
     [ComVisible(false)]
@@ -126,14 +150,19 @@ namespace Interop.Norsafen
     public interface IDeviceListenerCOMEvents
     {
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(0x60020000)]
         void HeadsetButtonPressed([MarshalAs(UnmanagedType.Struct), In] object sender, [MarshalAs(UnmanagedType.Interface), In] _DeviceListenerEventArgs e);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(0x60020001)]
         void HeadsetStateChanged([MarshalAs(UnmanagedType.Struct), In] object sender, [MarshalAs(UnmanagedType.Interface), In] _DeviceListenerEventArgs e);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(0x60020002)]
         void BaseButtonPressed([MarshalAs(UnmanagedType.Struct), In] object sender, [MarshalAs(UnmanagedType.Interface), In] _DeviceListenerEventArgs e);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(0x60020003)]
         void BaseStateChanged([MarshalAs(UnmanagedType.Struct), In] object sender, [MarshalAs(UnmanagedType.Interface), In] _DeviceListenerEventArgs e);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(0x60020004)]
         void ATDStateChanged([MarshalAs(UnmanagedType.Struct), In] object sender, [MarshalAs(UnmanagedType.Interface), In] _DeviceListenerEventArgs e);
     }
     [ComVisible(false)]
