@@ -192,28 +192,28 @@ namespace Interop.Norsafen
     {
     }
 
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("10F6D48F-9D4A-4F19-AEA2-E6278D38D838")]
     [ComImport]
     public interface IBTBatteryInfo
     {
     }
 
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("DCCD05CE-3D48-4090-B39A-63FEE5C287A1")]
     [ComImport]
     public interface IComSession
     {
     }
 
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("3069659F-0420-4218-9589-BC16AC911C4A")]
     [ComImport]
     public interface Contact
     {
     }
 
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("08644D10-C7D9-43F8-AF94-234DAB0B3B88")]
     [ComImport]
     public interface CallId

@@ -170,7 +170,7 @@ namespace Interop.Norsafen
     /// COM-imported interface for battery-level event data. Member order and DispIds must match the
     /// registered type library, since calls bind by vtable slot and by DispId.
     /// </summary>
-    [TypeLibType((System.Int16)4304)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [Guid("60363CB0-C221-31A6-BEA8-302C7BD52E51")]
     [DefaultMember("ToString")]
     [ComImport()]
@@ -220,7 +220,7 @@ namespace Interop.Norsafen
         }
     }
 
-    [TypeLibType((System.Int16)4304)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [Guid("E55118CB-C2B8-3614-955F-8E7A7C49D401")]
     [DefaultMember("ToString")]
     [ComImport()]
@@ -262,7 +262,7 @@ namespace Interop.Norsafen
     /// Call-state event data. The slot order between DeviceEvent, the placeholder and Action fixes
     /// the vtable layout and must not be reordered.
     /// </summary>
-    [TypeLibType((System.Int16)4304)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [Guid("9F8490D7-80DC-3310-A05A-A1B8A901DA21")]
     [DefaultMember("ToString")]
     [ComImport()]
@@ -308,7 +308,7 @@ namespace Interop.Norsafen
         /// </summary>
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [DispId(1610743813)]
-        [TypeLibFunc((System.Int16)1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         void Missing12();
 
         /// <summary>
@@ -357,7 +357,7 @@ namespace Interop.Norsafen
         }
     }
 
-    [TypeLibType((System.Int16)4304)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [Guid("5BFCDD9A-A34A-3F21-B7F4-31D6408AD1DB")]
     [DefaultMember("ToString")]
     [ComImport()]
@@ -427,7 +427,7 @@ namespace Interop.Norsafen
     /// Generic device-listener event data; which of the properties holds meaning depends on
     /// DeviceEventType.
     /// </summary>
-    [TypeLibType((System.Int16)4304)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [Guid("6962725B-0815-3090-8C53-E7CD34CB08B1")]
     [DefaultMember("ToString")]
     [ComImport()]
@@ -519,7 +519,7 @@ namespace Interop.Norsafen
     /// <summary>
     /// Device add and remove notification; DevicePath identifies which device the State applies to.
     /// </summary>
-    [TypeLibType((System.Int16)4304)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [Guid("EB386777-49ED-35FA-BE3F-0A267768DDC8")]
     [DefaultMember("ToString")]
     [ComImport()]
@@ -566,7 +566,7 @@ namespace Interop.Norsafen
     /// <summary>
     /// Headset state event data; State tells which of the other properties this event updates.
     /// </summary>
-    [TypeLibType((System.Int16)4304)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [Guid("804BBC22-AB84-3981-BEA2-22143D0D9BA2")]
     [DefaultMember("ToString")]
     [ComImport()]

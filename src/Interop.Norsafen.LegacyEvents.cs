@@ -9,7 +9,7 @@ namespace Interop.Norsafen
     /// has a delegate of the same parameters for the managed event surface.
     /// </summary>
     [Guid("8742ED2C-2FAF-411B-8CEB-38BAE78F1446")]
-    [TypeLibType((short)4096)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     public interface IBaseCOMEvents
     {
@@ -61,7 +61,7 @@ namespace Interop.Norsafen
     public delegate void IBaseCOMEvents_BaseEventReceivedEventHandler([MarshalAs(UnmanagedType.Struct), In] object sender, [MarshalAs(UnmanagedType.Interface), In] _BaseEventArgs e);
 
     [Guid("CA07B59F-7760-4720-B238-4E68EBCC3CA9")]
-    [TypeLibType((short)4096)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     public interface IDeviceCOMEvents
     {
@@ -98,7 +98,7 @@ namespace Interop.Norsafen
     public delegate void IDeviceCOMEvents_SmartPressedEventHandler([MarshalAs(UnmanagedType.Struct), In] object sender, [MarshalAs(UnmanagedType.Interface), In] _DeviceEventArgs e);
 
     [Guid("2F438AB4-CD4E-445E-8E66-D54515852C90")]
-    [TypeLibType((short)4096)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     public interface IDeviceCOMEventsExt
     {
@@ -145,7 +145,7 @@ namespace Interop.Norsafen
     public delegate void IDeviceCOMEventsExt_HeadsetStateChangedEventHandler([MarshalAs(UnmanagedType.Struct), In] object sender, [MarshalAs(UnmanagedType.Interface), In] _HeadsetStateEventArgs e);
 
     [Guid("582220C7-1B37-4CD6-B42A-68845C16BA6E")]
-    [TypeLibType((short)4096)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     public interface IDeviceListenerCOMEvents
     {

@@ -6,11 +6,11 @@ using System.Runtime.CompilerServices;
 namespace Interop.Norsafen
 {
     /// <summary>
-    /// TypeLibType 4160 marks a dual interface that is also dispatchable. The member order below
+    /// TypeLibType marks a dual interface that is also dispatchable. The member order below
     /// fixes the vtable slots, so members must not be reordered, inserted or removed, or
     /// early-bound calls will land on the wrong server method.
     /// </summary>
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("EEA92A71-E93F-33AF-9005-CB18662A3F14")]
     [ComImport]
     public interface IDisplayDeviceListener
@@ -47,7 +47,7 @@ namespace Interop.Norsafen
         /// TypeLibFunc 1 flags this member as restricted. It still occupies its vtable slot, and
         /// dropping it would shift SoftphoneID and MakeCallName one slot earlier.
         /// </summary>
-        [TypeLibFunc((short)1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [DispId(0x60020006)]
         [MethodImpl(MethodImplOptions.InternalCall | MethodImplOptions.PreserveSig, MethodCodeType = MethodCodeType.Runtime)]
         void Missing13();
@@ -63,7 +63,7 @@ namespace Interop.Norsafen
         string MakeCallName { [return: MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(0x60020008)] get; }
     }
 
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("DB4D4F88-A0CB-4DFF-8081-416E32345ECF")]
     [ComImport]
     public interface IExtendedVersion
@@ -80,7 +80,7 @@ namespace Interop.Norsafen
     /// false result is a normal outcome and raises no exception.
     /// </summary>
     [Guid("BB9CD935-967A-47FD-9A63-B742B7EF8866")]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     public interface IHostCommand
     {
@@ -127,7 +127,7 @@ namespace Interop.Norsafen
     /// the other. Cast to it and handle an InvalidCastException or E_NOINTERFACE.
     /// </summary>
     [Guid("803C1754-6C3A-46E2-A109-C8C3C58C30AC")]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     public interface IHostCommandExt
     {
@@ -223,7 +223,7 @@ namespace Interop.Norsafen
     /// handed back.
     /// </summary>
     [Guid("40AD6E96-D146-4FCC-A9B4-FD725D4F85D7")]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     public interface ISessionCOMManager
     {
@@ -244,11 +244,11 @@ namespace Interop.Norsafen
     }
 
     /// <summary>
-    /// TypeLibType 4096 makes this a pure dispinterface. Events arrive through IDispatch::Invoke,
+    /// TypeLibType makes this a pure dispinterface. Events arrive through IDispatch::Invoke,
     /// so the server's dispatch ids, not this declaration order, select the handler.
     /// </summary>
     [Guid("28E439B9-D6E0-4A30-8CAA-0E5CEA2D7D5A")]
-    [TypeLibType((short)4096)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     public interface ISessionCOMManagerEvents
     {
@@ -276,8 +276,8 @@ namespace Interop.Norsafen
 
     [Guid("F9E7AE8D-31E2-4968-BA53-3CC5E5A3100A")]
     [ComSourceInterfaces(typeof(ISessionCOMManagerEvents))]
-    [ClassInterface((short)0)]
-    [TypeLibType((short)2)]
+    [ClassInterface(ClassInterfaceType.None)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ComImport]
     public class SessionComManagerClass : ISessionCOMManager, SessionComManager, ISessionCOMManagerEvents_Event
     {
@@ -297,7 +297,7 @@ namespace Interop.Norsafen
     }
 
     [Guid("66D1C8A6-E481-47E0-ABE9-0965B4C3BED8")]
-    [TypeLibType((short)4160)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     public interface IUsage
     {
@@ -463,13 +463,13 @@ namespace Interop.Norsafen
     }
 
     /// <summary>
-    /// TypeLibType 4304 combines dispatchable, dual, nonextensible and hidden. The interface
+    /// TypeLibType combines dispatchable, dual, nonextensible and hidden. The interface
     /// mirrors a managed class's object members exposed to COM, and its slot order must stay as
     /// declared.
     /// </summary>
     [Guid("9BAAEAE1-11DB-3ED6-9023-CA6DCDA235D7")]
     [DefaultMemberAttribute("ToString")]
-    [TypeLibType((short)4304)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     public interface _BaseEventArgs
     {
