@@ -36,7 +36,7 @@ namespace Interop.Norsafen
             // Looks up the connection point for that ID. Every add then advises against this same
             // point.
             this.m_ConnectionPointContainer.FindConnectionPoint(ref g, out pCP);
-            this.m_ConnectionPoint = (IConnectionPoint)pCP;
+            this.m_ConnectionPoint = pCP;
             // A new list is made each time, because the last remove sets the list to null.
             this.m_aEventSinkHelpers = new ArrayList();
         }

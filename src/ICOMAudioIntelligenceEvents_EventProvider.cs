@@ -42,7 +42,7 @@ namespace Interop.Norsafen
                     154
                 });
             ((IConnectionPointContainer)this.m_wkConnectionPointContainer.Target).FindConnectionPoint(ref tagCLSID_ICOMAudioIntelligenceEvents, out iConnectionPoint);
-            this.m_ConnectionPoint = (IConnectionPoint)iConnectionPoint;
+            this.m_ConnectionPoint = iConnectionPoint;
             // Init runs only while the connection point is null, so sinks already listed are never
             // lost.
             this.m_aEventSinkHelpers = new ArrayList();
@@ -55,7 +55,7 @@ namespace Interop.Norsafen
             bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter((object)this, ref lockTaken);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if (this.m_ConnectionPoint == null)
                 {
                     // Created on demand. Removing the last sink of any of the three events resets
@@ -66,15 +66,15 @@ namespace Interop.Norsafen
                 int pdwCookie = 0;
                 // Advise precedes Add, so a throwing Advise leaves no listed sink without a
                 // cookie.
-                this.m_ConnectionPoint.Advise((object)sinkHelper, out pdwCookie);
+                this.m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
                 sinkHelper.m_dwCookie = pdwCookie;
                 sinkHelper.m_onAALAcousticIncidentReportRecievedDelegate = handler;
-                this.m_aEventSinkHelpers.Add((object)sinkHelper);
+                this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
                 if (lockTaken)
-                    System.Threading.Monitor.Exit((object)this);
+                    System.Threading.Monitor.Exit(this);
             }
         }
 
@@ -87,7 +87,7 @@ namespace Interop.Norsafen
             bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter((object)this, ref lockTaken);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if (this.m_aEventSinkHelpers != null)
                 {
                     // count is captured before RemoveAt, and the break right after keeps the loop
@@ -96,7 +96,7 @@ namespace Interop.Norsafen
                     for (int index = 0; index < count; ++index)
                     {
                         ICOMAudioIntelligenceEvents_SinkHelper eventSinkHelper = (ICOMAudioIntelligenceEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                        if (eventSinkHelper.m_onAALAcousticIncidentReportRecievedDelegate != null && eventSinkHelper.m_onAALAcousticIncidentReportRecievedDelegate.Equals((object)handler))
+                        if (eventSinkHelper.m_onAALAcousticIncidentReportRecievedDelegate != null && eventSinkHelper.m_onAALAcousticIncidentReportRecievedDelegate.Equals(handler))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
@@ -105,9 +105,9 @@ namespace Interop.Norsafen
                             // the next add reinitializes.
                             if (count <= 1)
                             {
-                                Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
-                                this.m_ConnectionPoint = (IConnectionPoint)null;
-                                this.m_aEventSinkHelpers = (ArrayList)null;
+                                Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                this.m_ConnectionPoint = null;
+                                this.m_aEventSinkHelpers = null;
                             }
                             break;
                         }
@@ -117,7 +117,7 @@ namespace Interop.Norsafen
             finally
             {
                 if (lockTaken)
-                    System.Threading.Monitor.Exit((object)this);
+                    System.Threading.Monitor.Exit(this);
             }
         }
 
@@ -129,22 +129,22 @@ namespace Interop.Norsafen
             bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter((object)this, ref lockTaken);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if (this.m_ConnectionPoint == null)
                 {
                     this.Init();
                 }
                 ICOMAudioIntelligenceEvents_SinkHelper sinkHelper = new ICOMAudioIntelligenceEvents_SinkHelper();
                 int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise((object)sinkHelper, out pdwCookie);
+                this.m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
                 sinkHelper.m_dwCookie = pdwCookie;
                 sinkHelper.m_onAALTWAReportRecievedDelegate = handler;
-                this.m_aEventSinkHelpers.Add((object)sinkHelper);
+                this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
                 if (lockTaken)
-                    System.Threading.Monitor.Exit((object)this);
+                    System.Threading.Monitor.Exit(this);
             }
         }
 
@@ -157,23 +157,23 @@ namespace Interop.Norsafen
             bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter((object)this, ref lockTaken);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if (this.m_aEventSinkHelpers != null)
                 {
                     int count = this.m_aEventSinkHelpers.Count;
                     for (int index = 0; index < count; ++index)
                     {
                         ICOMAudioIntelligenceEvents_SinkHelper eventSinkHelper = (ICOMAudioIntelligenceEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                        if (eventSinkHelper.m_onAALTWAReportRecievedDelegate != null && eventSinkHelper.m_onAALTWAReportRecievedDelegate.Equals((object)handler))
+                        if (eventSinkHelper.m_onAALTWAReportRecievedDelegate != null && eventSinkHelper.m_onAALTWAReportRecievedDelegate.Equals(handler))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
                             // Release happens only when no sink of any report remains.
                             if (count <= 1)
                             {
-                                Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
-                                this.m_ConnectionPoint = (IConnectionPoint)null;
-                                this.m_aEventSinkHelpers = (ArrayList)null;
+                                Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                this.m_ConnectionPoint = null;
+                                this.m_aEventSinkHelpers = null;
                             }
                             break;
                         }
@@ -183,7 +183,7 @@ namespace Interop.Norsafen
             finally
             {
                 if (lockTaken)
-                    System.Threading.Monitor.Exit((object)this);
+                    System.Threading.Monitor.Exit(this);
             }
         }
 
@@ -195,22 +195,22 @@ namespace Interop.Norsafen
             bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter((object)this, ref lockTaken);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if (this.m_ConnectionPoint == null)
                 {
                     this.Init();
                 }
                 ICOMAudioIntelligenceEvents_SinkHelper sinkHelper = new ICOMAudioIntelligenceEvents_SinkHelper();
                 int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise((object)sinkHelper, out pdwCookie);
+                this.m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
                 sinkHelper.m_dwCookie = pdwCookie;
                 sinkHelper.m_onConversationDynamicsReportRecievedDelegate = handler;
-                this.m_aEventSinkHelpers.Add((object)sinkHelper);
+                this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
                 if (lockTaken)
-                    System.Threading.Monitor.Exit((object)this);
+                    System.Threading.Monitor.Exit(this);
             }
         }
 
@@ -223,14 +223,14 @@ namespace Interop.Norsafen
             bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter((object)this, ref lockTaken);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if (this.m_aEventSinkHelpers != null)
                 {
                     int count = this.m_aEventSinkHelpers.Count;
                     for (int index = 0; index < count; ++index)
                     {
                         ICOMAudioIntelligenceEvents_SinkHelper eventSinkHelper = (ICOMAudioIntelligenceEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                        if (eventSinkHelper.m_onConversationDynamicsReportRecievedDelegate != null && eventSinkHelper.m_onConversationDynamicsReportRecievedDelegate.Equals((object)handler))
+                        if (eventSinkHelper.m_onConversationDynamicsReportRecievedDelegate != null && eventSinkHelper.m_onConversationDynamicsReportRecievedDelegate.Equals(handler))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
@@ -238,9 +238,9 @@ namespace Interop.Norsafen
                             // the connection point is dropped.
                             if (count <= 1)
                             {
-                                Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
-                                this.m_ConnectionPoint = (IConnectionPoint)null;
-                                this.m_aEventSinkHelpers = (ArrayList)null;
+                                Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                this.m_ConnectionPoint = null;
+                                this.m_aEventSinkHelpers = null;
                             }
                             break;
                         }
@@ -250,7 +250,7 @@ namespace Interop.Norsafen
             finally
             {
                 if (lockTaken)
-                    System.Threading.Monitor.Exit((object)this);
+                    System.Threading.Monitor.Exit(this);
             }
         }
 
@@ -259,14 +259,14 @@ namespace Interop.Norsafen
         /// </summary>
         public ICOMAudioIntelligenceEvents_EventProvider(object connectionPointContainer)
         {
-            this.m_wkConnectionPointContainer = new WeakReference((object)(IConnectionPointContainer)connectionPointContainer, false);
+            this.m_wkConnectionPointContainer = new WeakReference((IConnectionPointContainer)connectionPointContainer, false);
         }
 
         public void Dispose()
         {
             // Cleanup runs immediately, and the finalizer is suppressed to avoid a second run.
             typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
-            GC.SuppressFinalize((object)this);
+            GC.SuppressFinalize(this);
         }
     }
 }

@@ -41,7 +41,7 @@ namespace Interop.Norsafen
                     52
                 });
             ((IConnectionPointContainer)this.m_wkConnectionPointContainer.Target).FindConnectionPoint(ref tagCLSID_ICOMBaseEvents, out iConnectionPoint);
-            this.m_ConnectionPoint = (IConnectionPoint)iConnectionPoint;
+            this.m_ConnectionPoint = iConnectionPoint;
             this.m_aEventSinkHelpers = new ArrayList();
         }
 
@@ -50,7 +50,7 @@ namespace Interop.Norsafen
             bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter((object)this, ref lockTaken);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 // Lazy setup: the first add, or the first add after the last removal, finds the
                 // connection point again.
                 if (this.m_ConnectionPoint == null)
@@ -61,15 +61,15 @@ namespace Interop.Norsafen
                 int pdwCookie = 0;
                 // Advise runs before the sink is listed, so a failed Advise leaves the list
                 // unchanged.
-                this.m_ConnectionPoint.Advise((object)sinkHelper, out pdwCookie);
+                this.m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
                 sinkHelper.m_dwCookie = pdwCookie;
                 sinkHelper.m_onBaseEventReceivedDelegate = handler;
-                this.m_aEventSinkHelpers.Add((object)sinkHelper);
+                this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
                 if (lockTaken)
-                    System.Threading.Monitor.Exit((object)this);
+                    System.Threading.Monitor.Exit(this);
             }
         }
 
@@ -82,14 +82,14 @@ namespace Interop.Norsafen
             bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter((object)this, ref lockTaken);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if (this.m_aEventSinkHelpers != null)
                 {
                     int count = this.m_aEventSinkHelpers.Count;
                     for (int index = 0; index < count; ++index)
                     {
                         ICOMBaseEvents_SinkHelper eventSinkHelper = (ICOMBaseEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                        if (eventSinkHelper.m_onBaseEventReceivedDelegate != null && eventSinkHelper.m_onBaseEventReceivedDelegate.Equals((object)handler))
+                        if (eventSinkHelper.m_onBaseEventReceivedDelegate != null && eventSinkHelper.m_onBaseEventReceivedDelegate.Equals(handler))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
@@ -97,9 +97,9 @@ namespace Interop.Norsafen
                             // connection point is released and cleared.
                             if (count <= 1)
                             {
-                                Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
-                                this.m_ConnectionPoint = (IConnectionPoint)null;
-                                this.m_aEventSinkHelpers = (ArrayList)null;
+                                Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                this.m_ConnectionPoint = null;
+                                this.m_aEventSinkHelpers = null;
                             }
                             break;
                         }
@@ -109,7 +109,7 @@ namespace Interop.Norsafen
             finally
             {
                 if (lockTaken)
-                    System.Threading.Monitor.Exit((object)this);
+                    System.Threading.Monitor.Exit(this);
             }
         }
 
@@ -118,14 +118,14 @@ namespace Interop.Norsafen
         /// </summary>
         public ICOMBaseEvents_EventProvider(object connectionPointContainer)
         {
-            this.m_wkConnectionPointContainer = new WeakReference((object)(IConnectionPointContainer)connectionPointContainer, false);
+            this.m_wkConnectionPointContainer = new WeakReference((IConnectionPointContainer)connectionPointContainer, false);
         }
 
         public void Dispose()
         {
             // Performs cleanup eagerly and stops the finalizer from repeating it.
             typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
-            GC.SuppressFinalize((object)this);
+            GC.SuppressFinalize(this);
         }
     }
 }

@@ -42,7 +42,7 @@ namespace Interop.Norsafen
                     153
                 });
             ((IConnectionPointContainer)this.m_wkConnectionPointContainer.Target).FindConnectionPoint(ref tagCLSID_ICOMDeviceEventsExt, out iConnectionPoint);
-            this.m_ConnectionPoint = (IConnectionPoint)iConnectionPoint;
+            this.m_ConnectionPoint = iConnectionPoint;
             // A fresh list starts empty; Init runs only when no connection point exists, so
             // existing sinks are never discarded here.
             this.m_aEventSinkHelpers = new ArrayList();
@@ -55,7 +55,7 @@ namespace Interop.Norsafen
             bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter((object)this, ref lockTaken);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if (this.m_ConnectionPoint == null)
                 {
                     // The connection point is created lazily on first subscription and dropped
@@ -66,15 +66,15 @@ namespace Interop.Norsafen
                 int pdwCookie = 0;
                 // Advise must come before the sink is listed: if it throws, no sink without a
                 // cookie is left in the list.
-                this.m_ConnectionPoint.Advise((object)sinkHelper, out pdwCookie);
+                this.m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
                 sinkHelper.m_dwCookie = pdwCookie;
                 sinkHelper.m_onBatteryLevelChangedDelegate = handler;
-                this.m_aEventSinkHelpers.Add((object)sinkHelper);
+                this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
                 if (lockTaken)
-                    System.Threading.Monitor.Exit((object)this);
+                    System.Threading.Monitor.Exit(this);
             }
         }
 
@@ -87,7 +87,7 @@ namespace Interop.Norsafen
             bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter((object)this, ref lockTaken);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if (this.m_aEventSinkHelpers != null)
                 {
                     // count is taken before RemoveAt and the loop breaks right after, so the
@@ -96,7 +96,7 @@ namespace Interop.Norsafen
                     for (int index = 0; index < count; ++index)
                     {
                         ICOMDeviceEventsExt_SinkHelper eventSinkHelper = (ICOMDeviceEventsExt_SinkHelper)this.m_aEventSinkHelpers[index];
-                        if (eventSinkHelper.m_onBatteryLevelChangedDelegate != null && eventSinkHelper.m_onBatteryLevelChangedDelegate.Equals((object)handler))
+                        if (eventSinkHelper.m_onBatteryLevelChangedDelegate != null && eventSinkHelper.m_onBatteryLevelChangedDelegate.Equals(handler))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(index);
                             // Unadvise uses the cookie stored at subscription time.
@@ -106,9 +106,9 @@ namespace Interop.Norsafen
                             // nulled so the next add runs Init again.
                             if (count <= 1)
                             {
-                                Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
-                                this.m_ConnectionPoint = (IConnectionPoint)null;
-                                this.m_aEventSinkHelpers = (ArrayList)null;
+                                Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                this.m_ConnectionPoint = null;
+                                this.m_aEventSinkHelpers = null;
                             }
                             break;
                         }
@@ -118,7 +118,7 @@ namespace Interop.Norsafen
             finally
             {
                 if (lockTaken)
-                    System.Threading.Monitor.Exit((object)this);
+                    System.Threading.Monitor.Exit(this);
             }
         }
 
@@ -131,22 +131,22 @@ namespace Interop.Norsafen
             bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter((object)this, ref lockTaken);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if (this.m_ConnectionPoint == null)
                 {
                     this.Init();
                 }
                 ICOMDeviceEventsExt_SinkHelper sinkHelper = new ICOMDeviceEventsExt_SinkHelper();
                 int pdwCookie = 0;
-                this.m_ConnectionPoint.Advise((object)sinkHelper, out pdwCookie);
+                this.m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
                 sinkHelper.m_dwCookie = pdwCookie;
                 sinkHelper.m_onHeadsetStateChangedDelegate = handler;
-                this.m_aEventSinkHelpers.Add((object)sinkHelper);
+                this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
                 if (lockTaken)
-                    System.Threading.Monitor.Exit((object)this);
+                    System.Threading.Monitor.Exit(this);
             }
         }
 
@@ -159,14 +159,14 @@ namespace Interop.Norsafen
             bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter((object)this, ref lockTaken);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if (this.m_aEventSinkHelpers != null)
                 {
                     int count = this.m_aEventSinkHelpers.Count;
                     for (int index = 0; index < count; ++index)
                     {
                         ICOMDeviceEventsExt_SinkHelper eventSinkHelper = (ICOMDeviceEventsExt_SinkHelper)this.m_aEventSinkHelpers[index];
-                        if (eventSinkHelper.m_onHeadsetStateChangedDelegate != null && eventSinkHelper.m_onHeadsetStateChangedDelegate.Equals((object)handler))
+                        if (eventSinkHelper.m_onHeadsetStateChangedDelegate != null && eventSinkHelper.m_onHeadsetStateChangedDelegate.Equals(handler))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
@@ -174,9 +174,9 @@ namespace Interop.Norsafen
                             {
                                 // Release happens only when the shared list empties, whichever
                                 // event's sinks were in it.
-                                Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
-                                this.m_ConnectionPoint = (IConnectionPoint)null;
-                                this.m_aEventSinkHelpers = (ArrayList)null;
+                                Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                this.m_ConnectionPoint = null;
+                                this.m_aEventSinkHelpers = null;
                             }
                             break;
                         }
@@ -186,7 +186,7 @@ namespace Interop.Norsafen
             finally
             {
                 if (lockTaken)
-                    System.Threading.Monitor.Exit((object)this);
+                    System.Threading.Monitor.Exit(this);
             }
         }
 
@@ -195,7 +195,7 @@ namespace Interop.Norsafen
         /// </summary>
         public ICOMDeviceEventsExt_EventProvider(object connectionPointContainer)
         {
-            this.m_wkConnectionPointContainer = new WeakReference((object)(IConnectionPointContainer)connectionPointContainer, false);
+            this.m_wkConnectionPointContainer = new WeakReference((IConnectionPointContainer)connectionPointContainer, false);
         }
 
         public void Dispose()
@@ -203,7 +203,7 @@ namespace Interop.Norsafen
             // Runs the finalizer's cleanup now, then suppresses the later finalizer call so
             // cleanup does not run twice.
             typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
-            GC.SuppressFinalize((object)this);
+            GC.SuppressFinalize(this);
         }
     }
 }

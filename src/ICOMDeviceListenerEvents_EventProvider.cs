@@ -23,7 +23,7 @@ namespace Interop.Norsafen
             
             // One connection point is shared by every sink helper. Each handler gets its own
             // Advise cookie on it.
-            m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)tempObject;
+            m_ConnectionPoint = tempObject;
 
             // The helper list is created together with the connection point, and both are set back
             // to null together once the last sink is removed.

@@ -42,7 +42,7 @@ namespace Interop.Norsafen
                     237
                 });
             ((IConnectionPointContainer)this.m_wkConnectionPointContainer.Target).FindConnectionPoint(ref tagCLSID_ICOMMobilePresenceEvents, out iConnectionPoint);
-            this.m_ConnectionPoint = (IConnectionPoint)iConnectionPoint;
+            this.m_ConnectionPoint = iConnectionPoint;
             this.m_aEventSinkHelpers = new ArrayList();
         }
 
@@ -51,7 +51,7 @@ namespace Interop.Norsafen
             bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter((object)this, ref lockTaken);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 // The connection point is created lazily on first add and also after the last
                 // removal reset it.
                 if (this.m_ConnectionPoint == null)
@@ -62,15 +62,15 @@ namespace Interop.Norsafen
                 int pdwCookie = 0;
                 // The sink is listed only after Advise succeeds, so every listed sink has a valid
                 // cookie.
-                this.m_ConnectionPoint.Advise((object)sinkHelper, out pdwCookie);
+                this.m_ConnectionPoint.Advise(sinkHelper, out pdwCookie);
                 sinkHelper.m_dwCookie = pdwCookie;
                 sinkHelper.m_onPresenceChangedDelegate = handler;
-                this.m_aEventSinkHelpers.Add((object)sinkHelper);
+                this.m_aEventSinkHelpers.Add(sinkHelper);
             }
             finally
             {
                 if (lockTaken)
-                    System.Threading.Monitor.Exit((object)this);
+                    System.Threading.Monitor.Exit(this);
             }
         }
 
@@ -83,14 +83,14 @@ namespace Interop.Norsafen
             bool lockTaken = false;
             try
             {
-                System.Threading.Monitor.Enter((object)this, ref lockTaken);
+                System.Threading.Monitor.Enter(this, ref lockTaken);
                 if (this.m_aEventSinkHelpers != null)
                 {
                     int count = this.m_aEventSinkHelpers.Count;
                     for (int index = 0; index < count; ++index)
                     {
                         ICOMMobilePresenceEvents_SinkHelper eventSinkHelper = (ICOMMobilePresenceEvents_SinkHelper)this.m_aEventSinkHelpers[index];
-                        if (eventSinkHelper.m_onPresenceChangedDelegate != null && eventSinkHelper.m_onPresenceChangedDelegate.Equals((object)handler))
+                        if (eventSinkHelper.m_onPresenceChangedDelegate != null && eventSinkHelper.m_onPresenceChangedDelegate.Equals(handler))
                         {
                             this.m_aEventSinkHelpers.RemoveAt(index);
                             this.m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
@@ -99,9 +99,9 @@ namespace Interop.Norsafen
                             // Init.
                             if (count <= 1)
                             {
-                                Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
-                                this.m_ConnectionPoint = (IConnectionPoint)null;
-                                this.m_aEventSinkHelpers = (ArrayList)null;
+                                Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                                this.m_ConnectionPoint = null;
+                                this.m_aEventSinkHelpers = null;
                             }
                             break;
                         }
@@ -111,7 +111,7 @@ namespace Interop.Norsafen
             finally
             {
                 if (lockTaken)
-                    System.Threading.Monitor.Exit((object)this);
+                    System.Threading.Monitor.Exit(this);
             }
         }
 
@@ -120,14 +120,14 @@ namespace Interop.Norsafen
         /// </summary>
         public ICOMMobilePresenceEvents_EventProvider(object connectionPointContainer)
         {
-            this.m_wkConnectionPointContainer = new WeakReference((object)(IConnectionPointContainer)connectionPointContainer, false);
+            this.m_wkConnectionPointContainer = new WeakReference((IConnectionPointContainer)connectionPointContainer, false);
         }
 
         public void Dispose()
         {
             // Cleanup runs now, and the finalizer is suppressed so it does not repeat.
             typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
-            GC.SuppressFinalize((object)this);
+            GC.SuppressFinalize(this);
         }
     }
 }

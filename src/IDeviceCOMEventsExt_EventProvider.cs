@@ -42,7 +42,7 @@ namespace Interop.Norsafen {
             // If the container does not expose this interface, the call fails and the exception
             // reaches the subscriber before any sink is created.
             m_ConnectionPointContainer.FindConnectionPoint(ref tempGUID, out tempConnectionPoint);
-            m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tempConnectionPoint));
+            m_ConnectionPoint = tempConnectionPoint;
             m_aEventSinkHelpers = new ArrayList();
         }
         

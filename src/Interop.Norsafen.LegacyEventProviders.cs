@@ -42,7 +42,7 @@ namespace Interop.Norsafen
 			// throws. In that case m_ConnectionPoint stays null, so the next add retries Init from
 			// scratch.
 			m_ConnectionPointContainer.FindConnectionPoint(ref riid, out connectionPoint);
-			m_ConnectionPoint = (IConnectionPoint)connectionPoint;
+			m_ConnectionPoint = connectionPoint;
 			// The list is created only after the connection point is found. This keeps the list
 			// and the connection point non-null together or null together.
 			m_aEventSinkHelpers = new ArrayList();
@@ -545,7 +545,7 @@ namespace Interop.Norsafen
 			// If the lookup throws, m_ConnectionPoint stays null and the next add calls Init
 			// again.
 			m_ConnectionPointContainer.FindConnectionPoint(ref riid, out connectionPoint);
-			m_ConnectionPoint = (IConnectionPoint)connectionPoint;
+			m_ConnectionPoint = connectionPoint;
 			m_aEventSinkHelpers = new ArrayList();
 		}
 

@@ -63,9 +63,9 @@ namespace Interop.Norsafen
             // The GUID identifies the outgoing event interface this provider connects to. It must
             // match the interface the sink helper implements, or no connection point will be
             // found.
-            System.Guid tmpGuid = new System.Guid(new System.Byte[] { ((System.Byte)(189)), ((System.Byte)(54)), ((System.Byte)(146)), ((System.Byte)(236)), ((System.Byte)(55)), ((System.Byte)(185)), ((System.Byte)(181)), ((System.Byte)(76)), ((System.Byte)(181)), ((System.Byte)(230)), ((System.Byte)(135)), ((System.Byte)(167)), ((System.Byte)(100)), ((System.Byte)(14)), ((System.Byte)(59)), ((System.Byte)(153)) });
+            System.Guid tmpGuid = new System.Guid(new System.Byte[] { 189, 54, 146, 236, 55, 185, 181, 76, 181, 230, 135, 167, 100, 14, 59, 153 });
             ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref tmpGuid, out tmp);
-            m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tmp));
+            m_ConnectionPoint = tmp;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 
@@ -291,9 +291,9 @@ namespace Interop.Norsafen
             System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp = null;
             // The GUID identifies the call-event interface, which must match the one
             // ICOMCallEvents_SinkHelper implements.
-            System.Guid tmpGuid = new System.Guid(new System.Byte[] { ((System.Byte)(174)), ((System.Byte)(66)), ((System.Byte)(120)), ((System.Byte)(46)), ((System.Byte)(58)), ((System.Byte)(37)), ((System.Byte)(183)), ((System.Byte)(64)), ((System.Byte)(157)), ((System.Byte)(191)), ((System.Byte)(18)), ((System.Byte)(71)), ((System.Byte)(204)), ((System.Byte)(41)), ((System.Byte)(46)), ((System.Byte)(248)) });
+            System.Guid tmpGuid = new System.Guid(new System.Byte[] { 174, 66, 120, 46, 58, 37, 183, 64, 157, 191, 18, 71, 204, 41, 46, 248 });
             ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref tmpGuid, out tmp);
-            m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tmp));
+            m_ConnectionPoint = tmp;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 
@@ -545,9 +545,9 @@ namespace Interop.Norsafen
             System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp = null;
             // The GUID identifies the device-event interface and must match the one
             // ICOMDeviceEvents_SinkHelper implements.
-            System.Guid tmpGuid = new System.Guid(new System.Byte[] { ((System.Byte)(185)), ((System.Byte)(37)), ((System.Byte)(40)), ((System.Byte)(235)), ((System.Byte)(12)), ((System.Byte)(170)), ((System.Byte)(150)), ((System.Byte)(76)), ((System.Byte)(145)), ((System.Byte)(83)), ((System.Byte)(152)), ((System.Byte)(204)), ((System.Byte)(123)), ((System.Byte)(228)), ((System.Byte)(112)), ((System.Byte)(27)) });
+            System.Guid tmpGuid = new System.Guid(new System.Byte[] { 185, 37, 40, 235, 12, 170, 150, 76, 145, 83, 152, 204, 123, 228, 112, 27 });
             ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref tmpGuid, out tmp);
-            m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tmp));
+            m_ConnectionPoint = tmp;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 
