@@ -29,14 +29,14 @@ namespace Interop.Norsafen
         /// </summary>
         private void Init()
         {
-            IConnectionPoint pCP = null;
+            IConnectionPoint connectionPoint = null;
             // Interface ID of the event interface whose connection point is requested from the
             // container.
-            Guid g = new Guid(new byte[] { 0x2C, 0xED, 0x42, 0x87, 0xAF, 0x2F, 0x1B, 0x41, 0x8C, 0xEB, 0x38, 0xBA, 0xE7, 0x8F, 0x14, 0x46 });
+            Guid riid = new Guid(new byte[] { 0x2C, 0xED, 0x42, 0x87, 0xAF, 0x2F, 0x1B, 0x41, 0x8C, 0xEB, 0x38, 0xBA, 0xE7, 0x8F, 0x14, 0x46 });
             // Looks up the connection point for that ID. Every add then advises against this same
             // point.
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref g, out pCP);
-            this.m_ConnectionPoint = pCP;
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref riid, out connectionPoint);
+            this.m_ConnectionPoint = connectionPoint;
             // A new list is made each time, because the last remove sets the list to null.
             this.m_aEventSinkHelpers = new ArrayList();
         }

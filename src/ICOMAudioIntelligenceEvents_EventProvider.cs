@@ -19,8 +19,8 @@ namespace Interop.Norsafen
         /// </summary>
         private void Init()
         {
-            IConnectionPoint iConnectionPoint = null;
-            Guid tagCLSID_ICOMAudioIntelligenceEvents = new Guid
+            IConnectionPoint connectionPoint = null;
+            Guid riid = new Guid
                 (
                     new byte[]
                 {
@@ -41,8 +41,8 @@ namespace Interop.Norsafen
                     211, 
                     154
                 });
-            ((IConnectionPointContainer)this.m_wkConnectionPointContainer.Target).FindConnectionPoint(ref tagCLSID_ICOMAudioIntelligenceEvents, out iConnectionPoint);
-            this.m_ConnectionPoint = iConnectionPoint;
+            ((IConnectionPointContainer)this.m_wkConnectionPointContainer.Target).FindConnectionPoint(ref riid, out connectionPoint);
+            this.m_ConnectionPoint = connectionPoint;
             // Init runs only while the connection point is null, so sinks already listed are never
             // lost.
             this.m_aEventSinkHelpers = new ArrayList();

@@ -18,8 +18,8 @@ namespace Interop.Norsafen
         /// </summary>
         private void Init()
         {
-            IConnectionPoint iConnectionPoint = null;
-            Guid tagCLSID_ICOMBaseEvents = new Guid
+            IConnectionPoint connectionPoint = null;
+            Guid riid = new Guid
                 (
                     new byte[]
                 {
@@ -40,8 +40,8 @@ namespace Interop.Norsafen
                     43, 
                     52
                 });
-            ((IConnectionPointContainer)this.m_wkConnectionPointContainer.Target).FindConnectionPoint(ref tagCLSID_ICOMBaseEvents, out iConnectionPoint);
-            this.m_ConnectionPoint = iConnectionPoint;
+            ((IConnectionPointContainer)this.m_wkConnectionPointContainer.Target).FindConnectionPoint(ref riid, out connectionPoint);
+            this.m_ConnectionPoint = connectionPoint;
             this.m_aEventSinkHelpers = new ArrayList();
         }
 

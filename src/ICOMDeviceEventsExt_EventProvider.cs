@@ -19,8 +19,8 @@ namespace Interop.Norsafen
         /// </summary>
         private void Init()
         {
-            IConnectionPoint iConnectionPoint = null;
-            Guid tagCLSID_ICOMDeviceEventsExt = new Guid
+            IConnectionPoint connectionPoint = null;
+            Guid riid = new Guid
                 (
                     new byte[]
                 {
@@ -41,8 +41,8 @@ namespace Interop.Norsafen
                     218, 
                     153
                 });
-            ((IConnectionPointContainer)this.m_wkConnectionPointContainer.Target).FindConnectionPoint(ref tagCLSID_ICOMDeviceEventsExt, out iConnectionPoint);
-            this.m_ConnectionPoint = iConnectionPoint;
+            ((IConnectionPointContainer)this.m_wkConnectionPointContainer.Target).FindConnectionPoint(ref riid, out connectionPoint);
+            this.m_ConnectionPoint = connectionPoint;
             // A fresh list starts empty; Init runs only when no connection point exists, so
             // existing sinks are never discarded here.
             this.m_aEventSinkHelpers = new ArrayList();

@@ -14,16 +14,16 @@ namespace Interop.Norsafen
         private void Init()
         {
 
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint tempObject = null;
+            System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint = null;
             // This GUID identifies the source interface whose connection point is requested. It
             // has to match the event interface the COM object exposes, or FindConnectionPoint
             // fails.
-            Guid tempGuid = new Guid(new byte[] { 157, 33, 71, 124, 118, 76, 245, 79, 143, 172, 140, 11, 113, 155, 208, 184 });
-            ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref tempGuid, out tempObject);                                     
+            Guid riid = new Guid(new byte[] { 157, 33, 71, 124, 118, 76, 245, 79, 143, 172, 140, 11, 113, 155, 208, 184 });
+            ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref riid, out connectionPoint);                                     
             
             // One connection point is shared by every sink helper. Each handler gets its own
             // Advise cookie on it.
-            m_ConnectionPoint = tempObject;
+            m_ConnectionPoint = connectionPoint;
 
             // The helper list is created together with the connection point, and both are set back
             // to null together once the last sink is removed.
@@ -79,7 +79,7 @@ namespace Interop.Norsafen
         public void remove_onHeadsetButtonPressed(ICOMDeviceListenerEvents_onHeadsetButtonPressedEventHandler handler)
         {
 
-            int nCookie, n;
+            int index, n;
             ICOMDeviceListenerEvents_SinkHelper eventSinkHelper;
 
             bool lockTaken = false;
@@ -91,21 +91,20 @@ namespace Interop.Norsafen
                 // A null list means nothing is subscribed, so a remove here does nothing.
                 if (m_aEventSinkHelpers != null)
                 {
-                    // n is the count taken before any removal. In the loop, nCookie is the list
-                    // index, not an Advise cookie.
+                    // n is the count taken before any removal.
                     n = m_aEventSinkHelpers.Count;
-                    nCookie = 0;
+                    index = 0;
                     if (0 < n)
                     {
                         do
                         {
-                            eventSinkHelper = (ICOMDeviceListenerEvents_SinkHelper)m_aEventSinkHelpers[nCookie];
+                            eventSinkHelper = (ICOMDeviceListenerEvents_SinkHelper)m_aEventSinkHelpers[index];
                             // Only the first helper whose delegate for this event equals the
                             // handler is removed. Adding the same handler twice means removing it
                             // twice.
-                            if (eventSinkHelper.m_onHeadsetButtonPressedDelegate != null && eventSinkHelper.m_onHeadsetButtonPressedDelegate.Equals(handler) == true)
+                            if (eventSinkHelper.m_onHeadsetButtonPressedDelegate != null && eventSinkHelper.m_onHeadsetButtonPressedDelegate.Equals(handler))
                             {
-                                m_aEventSinkHelpers.RemoveAt(nCookie);
+                                m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
                                 // With more than one helper left before removal, the connection
                                 // point stays alive for the others. The lock is released in the
@@ -120,9 +119,9 @@ namespace Interop.Norsafen
                                 m_aEventSinkHelpers = null;
                                 break;
                             }
-                            nCookie++;
+                            index++;
                         }
-                        while (nCookie < n);
+                        while (index < n);
                     }
                 }
             }
@@ -182,7 +181,7 @@ namespace Interop.Norsafen
         public void remove_onHeadsetStateChanged(ICOMDeviceListenerEvents_onHeadsetStateChangedEventHandler handler)
         {
 
-            int nCookie, n;
+            int index, n;
             ICOMDeviceListenerEvents_SinkHelper eventSinkHelper;
 
             bool lockTaken = false;
@@ -194,15 +193,15 @@ namespace Interop.Norsafen
                 if (m_aEventSinkHelpers != null)
                 {
                     n = m_aEventSinkHelpers.Count;
-                    nCookie = 0;
+                    index = 0;
                     if (0 < n)
                     {
                         do
                         {
-                            eventSinkHelper = (ICOMDeviceListenerEvents_SinkHelper)m_aEventSinkHelpers[nCookie];
-                            if (eventSinkHelper.m_onHeadsetStateChangedDelegate != null && eventSinkHelper.m_onHeadsetStateChangedDelegate.Equals(handler) == true)
+                            eventSinkHelper = (ICOMDeviceListenerEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            if (eventSinkHelper.m_onHeadsetStateChangedDelegate != null && eventSinkHelper.m_onHeadsetStateChangedDelegate.Equals(handler))
                             {
-                                m_aEventSinkHelpers.RemoveAt(nCookie);
+                                m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
                                 if (1 < n) { break; }       // nothing to do, so break early. We'll take the lock
                                 // release below
@@ -212,9 +211,9 @@ namespace Interop.Norsafen
                                 m_aEventSinkHelpers = null;
                                 break;
                             }
-                            nCookie++;
+                            index++;
                         }
-                        while (nCookie < n);
+                        while (index < n);
                     }
                 }
             }
@@ -273,7 +272,7 @@ namespace Interop.Norsafen
         public void remove_onBaseButtonPressed(ICOMDeviceListenerEvents_onBaseButtonPressedEventHandler handler)
         {
 
-            int nCookie, n;
+            int index, n;
             ICOMDeviceListenerEvents_SinkHelper eventSinkHelper;
 
             bool lockTaken = false;
@@ -285,15 +284,15 @@ namespace Interop.Norsafen
                 if (m_aEventSinkHelpers != null)
                 {
                     n = m_aEventSinkHelpers.Count;
-                    nCookie = 0;
+                    index = 0;
                     if (0 < n)
                     {
                         do
                         {
-                            eventSinkHelper = (ICOMDeviceListenerEvents_SinkHelper)m_aEventSinkHelpers[nCookie];
-                            if (eventSinkHelper.m_onBaseButtonPressedDelegate != null && eventSinkHelper.m_onBaseButtonPressedDelegate.Equals(handler) == true)
+                            eventSinkHelper = (ICOMDeviceListenerEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            if (eventSinkHelper.m_onBaseButtonPressedDelegate != null && eventSinkHelper.m_onBaseButtonPressedDelegate.Equals(handler))
                             {
-                                m_aEventSinkHelpers.RemoveAt(nCookie);
+                                m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
                                 if (1 < n) { break; }       // nothing to do, so break early. We'll take the lock
                                 // release below
@@ -303,9 +302,9 @@ namespace Interop.Norsafen
                                 m_aEventSinkHelpers = null;
                                 break;
                             }
-                            nCookie++;
+                            index++;
                         }
-                        while (nCookie < n);
+                        while (index < n);
                     }
                 }
             }
@@ -361,7 +360,7 @@ namespace Interop.Norsafen
         public void remove_onBaseStateChanged(ICOMDeviceListenerEvents_onBaseStateChangedEventHandler handler)
         {
 
-            int nCookie, n;
+            int index, n;
             ICOMDeviceListenerEvents_SinkHelper eventSinkHelper;
 
             bool lockTaken = false;
@@ -373,15 +372,15 @@ namespace Interop.Norsafen
                 if (m_aEventSinkHelpers != null)
                 {
                     n = m_aEventSinkHelpers.Count;
-                    nCookie = 0;
+                    index = 0;
                     if (0 < n)
                     {
                         do
                         {
-                            eventSinkHelper = (ICOMDeviceListenerEvents_SinkHelper)m_aEventSinkHelpers[nCookie];
-                            if (eventSinkHelper.m_onBaseStateChangedDelegate != null && eventSinkHelper.m_onBaseStateChangedDelegate.Equals(handler) == true)
+                            eventSinkHelper = (ICOMDeviceListenerEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            if (eventSinkHelper.m_onBaseStateChangedDelegate != null && eventSinkHelper.m_onBaseStateChangedDelegate.Equals(handler))
                             {
-                                m_aEventSinkHelpers.RemoveAt(nCookie);
+                                m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
                                 if (1 < n) { break; }       // nothing to do, so break early. We'll take the lock
                                 // release below
@@ -391,9 +390,9 @@ namespace Interop.Norsafen
                                 m_aEventSinkHelpers = null;
                                 break;
                             }
-                            nCookie++;
+                            index++;
                         }
-                        while (nCookie < n);
+                        while (index < n);
                     }
                 }
             }
@@ -452,7 +451,7 @@ namespace Interop.Norsafen
         public void remove_onATDStateChanged(ICOMDeviceListenerEvents_onATDStateChangedEventHandler handler)
         {
 
-            int nCookie, n;
+            int index, n;
             ICOMDeviceListenerEvents_SinkHelper eventSinkHelper;
 
             bool lockTaken = false;
@@ -464,15 +463,15 @@ namespace Interop.Norsafen
                 if (m_aEventSinkHelpers != null)
                 {
                     n = m_aEventSinkHelpers.Count;
-                    nCookie = 0;
+                    index = 0;
                     if (0 < n)
                     {
                         do
                         {
-                            eventSinkHelper = (ICOMDeviceListenerEvents_SinkHelper)m_aEventSinkHelpers[nCookie];
-                            if (eventSinkHelper.m_onATDStateChangedDelegate != null && eventSinkHelper.m_onATDStateChangedDelegate.Equals(handler) == true)
+                            eventSinkHelper = (ICOMDeviceListenerEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            if (eventSinkHelper.m_onATDStateChangedDelegate != null && eventSinkHelper.m_onATDStateChangedDelegate.Equals(handler))
                             {
-                                m_aEventSinkHelpers.RemoveAt(nCookie);
+                                m_aEventSinkHelpers.RemoveAt(index);
                                 m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
                                 if (1 < n) { break; }       // nothing to do, so break early. We'll take the lock
                                 // release below
@@ -482,9 +481,9 @@ namespace Interop.Norsafen
                                 m_aEventSinkHelpers = null;
                                 break;
                             }
-                            nCookie++;
+                            index++;
                         }
-                        while (nCookie < n);
+                        while (index < n);
                     }
                 }
             }

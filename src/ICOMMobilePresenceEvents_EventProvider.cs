@@ -19,8 +19,8 @@ namespace Interop.Norsafen
         /// </summary>
         private void Init()
         {
-            IConnectionPoint iConnectionPoint = null;
-            Guid tagCLSID_ICOMMobilePresenceEvents = new Guid
+            IConnectionPoint connectionPoint = null;
+            Guid riid = new Guid
                 (
                     new byte[]
                 {
@@ -41,8 +41,8 @@ namespace Interop.Norsafen
                     28, 
                     237
                 });
-            ((IConnectionPointContainer)this.m_wkConnectionPointContainer.Target).FindConnectionPoint(ref tagCLSID_ICOMMobilePresenceEvents, out iConnectionPoint);
-            this.m_ConnectionPoint = iConnectionPoint;
+            ((IConnectionPointContainer)this.m_wkConnectionPointContainer.Target).FindConnectionPoint(ref riid, out connectionPoint);
+            this.m_ConnectionPoint = connectionPoint;
             this.m_aEventSinkHelpers = new ArrayList();
         }
 

@@ -21,8 +21,8 @@ namespace Interop.Norsafen {
         /// been removed.
         /// </summary>
         void Init() {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint tempConnectionPoint = null;
-            Guid tempGUID = new Guid(new byte[] {
+            System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint = null;
+            Guid riid = new Guid(new byte[] {
                         180,
                         138,
                         67,
@@ -41,8 +41,8 @@ namespace Interop.Norsafen {
                         144});
             // If the container does not expose this interface, the call fails and the exception
             // reaches the subscriber before any sink is created.
-            m_ConnectionPointContainer.FindConnectionPoint(ref tempGUID, out tempConnectionPoint);
-            m_ConnectionPoint = tempConnectionPoint;
+            m_ConnectionPointContainer.FindConnectionPoint(ref riid, out connectionPoint);
+            m_ConnectionPoint = connectionPoint;
             m_aEventSinkHelpers = new ArrayList();
         }
         

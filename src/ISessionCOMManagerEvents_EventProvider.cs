@@ -76,15 +76,15 @@ namespace Interop.Norsafen
 				if (m_aEventSinkHelpers != null)
 				{
 					int count = m_aEventSinkHelpers.Count;
-					int num = 0;
+					int index = 0;
 					if (0 < count)
 					{
 						while (true)
 						{
-							ISessionCOMManagerEvents_SinkHelper iSessionCOMManagerEvents_SinkHelper = (ISessionCOMManagerEvents_SinkHelper)m_aEventSinkHelpers[num];
+							ISessionCOMManagerEvents_SinkHelper iSessionCOMManagerEvents_SinkHelper = (ISessionCOMManagerEvents_SinkHelper)m_aEventSinkHelpers[index];
 							if (iSessionCOMManagerEvents_SinkHelper.m_CallStateChangedDelegate != null && iSessionCOMManagerEvents_SinkHelper.m_CallStateChangedDelegate.Equals(handler))
 							{
-								m_aEventSinkHelpers.RemoveAt(num);
+								m_aEventSinkHelpers.RemoveAt(index);
 								m_ConnectionPoint.Unadvise(iSessionCOMManagerEvents_SinkHelper.m_dwCookie);
 								if (count <= 1)
 								{
@@ -94,8 +94,8 @@ namespace Interop.Norsafen
 								}
 								break;
 							}
-							num++;
-							if (num >= count)
+							index++;
+							if (index >= count)
 							{
 								break;
 							}
@@ -139,15 +139,15 @@ namespace Interop.Norsafen
 				if (m_aEventSinkHelpers != null)
 				{
 					int count = m_aEventSinkHelpers.Count;
-					int num = 0;
+					int index = 0;
 					if (0 < count)
 					{
 						while (true)
 						{
-							ISessionCOMManagerEvents_SinkHelper iSessionCOMManagerEvents_SinkHelper = (ISessionCOMManagerEvents_SinkHelper)m_aEventSinkHelpers[num];
+							ISessionCOMManagerEvents_SinkHelper iSessionCOMManagerEvents_SinkHelper = (ISessionCOMManagerEvents_SinkHelper)m_aEventSinkHelpers[index];
 							if (iSessionCOMManagerEvents_SinkHelper.m_DeviceStateChangedDelegate != null && iSessionCOMManagerEvents_SinkHelper.m_DeviceStateChangedDelegate.Equals(handler))
 							{
-								m_aEventSinkHelpers.RemoveAt(num);
+								m_aEventSinkHelpers.RemoveAt(index);
 								m_ConnectionPoint.Unadvise(iSessionCOMManagerEvents_SinkHelper.m_dwCookie);
 								if (count <= 1)
 								{
@@ -157,8 +157,8 @@ namespace Interop.Norsafen
 								}
 								break;
 							}
-							num++;
-							if (num >= count)
+							index++;
+							if (index >= count)
 							{
 								break;
 							}

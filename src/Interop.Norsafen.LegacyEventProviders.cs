@@ -98,12 +98,12 @@ namespace Interop.Norsafen
 					// The count is read before RemoveAt. The check below therefore sees the size
 					// the list had before this removal.
 					int count = m_aEventSinkHelpers.Count;
-					int num = 0;
+					int index = 0;
 					if (0 < count)
 					{
 						while (true)
 						{
-							IDeviceCOMEvents_SinkHelper iDeviceCOMEvents_SinkHelper = (IDeviceCOMEvents_SinkHelper)m_aEventSinkHelpers[num];
+							IDeviceCOMEvents_SinkHelper iDeviceCOMEvents_SinkHelper = (IDeviceCOMEvents_SinkHelper)m_aEventSinkHelpers[index];
 							// Sinks created for other events leave this slot null and are skipped.
 							// Equals compares the delegates, so an equal delegate instance still
 							// matches.
@@ -111,7 +111,7 @@ namespace Interop.Norsafen
 							{
 								// The helper is taken out of the list before Unadvise. If Unadvise
 								// throws, the sink is no longer tracked here.
-								m_aEventSinkHelpers.RemoveAt(num);
+								m_aEventSinkHelpers.RemoveAt(index);
 								m_ConnectionPoint.Unadvise(iDeviceCOMEvents_SinkHelper.m_dwCookie);
 								// A count of 1 means the sink just removed was the last one. Any
 								// handler still attached for another event would have kept the
@@ -127,10 +127,10 @@ namespace Interop.Norsafen
 								}
 								break;
 							}
-							num++;
+							index++;
 							// The loop ends after checking each of the count entries once. The
 							// loop only exits through a break.
-							if (num >= count)
+							if (index >= count)
 							{
 								break;
 							}
@@ -181,15 +181,15 @@ namespace Interop.Norsafen
 				if (m_aEventSinkHelpers != null)
 				{
 					int count = m_aEventSinkHelpers.Count;
-					int num = 0;
+					int index = 0;
 					if (0 < count)
 					{
 						while (true)
 						{
-							IDeviceCOMEvents_SinkHelper iDeviceCOMEvents_SinkHelper = (IDeviceCOMEvents_SinkHelper)m_aEventSinkHelpers[num];
+							IDeviceCOMEvents_SinkHelper iDeviceCOMEvents_SinkHelper = (IDeviceCOMEvents_SinkHelper)m_aEventSinkHelpers[index];
 							if (iDeviceCOMEvents_SinkHelper.m_ButtonPressedDelegate != null && iDeviceCOMEvents_SinkHelper.m_ButtonPressedDelegate.Equals(handler))
 							{
-								m_aEventSinkHelpers.RemoveAt(num);
+								m_aEventSinkHelpers.RemoveAt(index);
 								m_ConnectionPoint.Unadvise(iDeviceCOMEvents_SinkHelper.m_dwCookie);
 								if (count <= 1)
 								{
@@ -199,8 +199,8 @@ namespace Interop.Norsafen
 								}
 								break;
 							}
-							num++;
-							if (num >= count)
+							index++;
+							if (index >= count)
 							{
 								break;
 							}
@@ -250,15 +250,15 @@ namespace Interop.Norsafen
 				if (m_aEventSinkHelpers != null)
 				{
 					int count = m_aEventSinkHelpers.Count;
-					int num = 0;
+					int index = 0;
 					if (0 < count)
 					{
 						while (true)
 						{
-							IDeviceCOMEvents_SinkHelper iDeviceCOMEvents_SinkHelper = (IDeviceCOMEvents_SinkHelper)m_aEventSinkHelpers[num];
+							IDeviceCOMEvents_SinkHelper iDeviceCOMEvents_SinkHelper = (IDeviceCOMEvents_SinkHelper)m_aEventSinkHelpers[index];
 							if (iDeviceCOMEvents_SinkHelper.m_MuteStateChangedDelegate != null && iDeviceCOMEvents_SinkHelper.m_MuteStateChangedDelegate.Equals(handler))
 							{
-								m_aEventSinkHelpers.RemoveAt(num);
+								m_aEventSinkHelpers.RemoveAt(index);
 								m_ConnectionPoint.Unadvise(iDeviceCOMEvents_SinkHelper.m_dwCookie);
 								if (count <= 1)
 								{
@@ -268,8 +268,8 @@ namespace Interop.Norsafen
 								}
 								break;
 							}
-							num++;
-							if (num >= count)
+							index++;
+							if (index >= count)
 							{
 								break;
 							}
@@ -319,15 +319,15 @@ namespace Interop.Norsafen
 				if (m_aEventSinkHelpers != null)
 				{
 					int count = m_aEventSinkHelpers.Count;
-					int num = 0;
+					int index = 0;
 					if (0 < count)
 					{
 						while (true)
 						{
-							IDeviceCOMEvents_SinkHelper iDeviceCOMEvents_SinkHelper = (IDeviceCOMEvents_SinkHelper)m_aEventSinkHelpers[num];
+							IDeviceCOMEvents_SinkHelper iDeviceCOMEvents_SinkHelper = (IDeviceCOMEvents_SinkHelper)m_aEventSinkHelpers[index];
 							if (iDeviceCOMEvents_SinkHelper.m_AudioStateChangedDelegate != null && iDeviceCOMEvents_SinkHelper.m_AudioStateChangedDelegate.Equals(handler))
 							{
-								m_aEventSinkHelpers.RemoveAt(num);
+								m_aEventSinkHelpers.RemoveAt(index);
 								m_ConnectionPoint.Unadvise(iDeviceCOMEvents_SinkHelper.m_dwCookie);
 								if (count <= 1)
 								{
@@ -337,8 +337,8 @@ namespace Interop.Norsafen
 								}
 								break;
 							}
-							num++;
-							if (num >= count)
+							index++;
+							if (index >= count)
 							{
 								break;
 							}
@@ -388,15 +388,15 @@ namespace Interop.Norsafen
 				if (m_aEventSinkHelpers != null)
 				{
 					int count = m_aEventSinkHelpers.Count;
-					int num = 0;
+					int index = 0;
 					if (0 < count)
 					{
 						while (true)
 						{
-							IDeviceCOMEvents_SinkHelper iDeviceCOMEvents_SinkHelper = (IDeviceCOMEvents_SinkHelper)m_aEventSinkHelpers[num];
+							IDeviceCOMEvents_SinkHelper iDeviceCOMEvents_SinkHelper = (IDeviceCOMEvents_SinkHelper)m_aEventSinkHelpers[index];
 							if (iDeviceCOMEvents_SinkHelper.m_FlashPressedDelegate != null && iDeviceCOMEvents_SinkHelper.m_FlashPressedDelegate.Equals(handler))
 							{
-								m_aEventSinkHelpers.RemoveAt(num);
+								m_aEventSinkHelpers.RemoveAt(index);
 								m_ConnectionPoint.Unadvise(iDeviceCOMEvents_SinkHelper.m_dwCookie);
 								if (count <= 1)
 								{
@@ -406,8 +406,8 @@ namespace Interop.Norsafen
 								}
 								break;
 							}
-							num++;
-							if (num >= count)
+							index++;
+							if (index >= count)
 							{
 								break;
 							}
@@ -457,15 +457,15 @@ namespace Interop.Norsafen
 				if (m_aEventSinkHelpers != null)
 				{
 					int count = m_aEventSinkHelpers.Count;
-					int num = 0;
+					int index = 0;
 					if (0 < count)
 					{
 						while (true)
 						{
-							IDeviceCOMEvents_SinkHelper iDeviceCOMEvents_SinkHelper = (IDeviceCOMEvents_SinkHelper)m_aEventSinkHelpers[num];
+							IDeviceCOMEvents_SinkHelper iDeviceCOMEvents_SinkHelper = (IDeviceCOMEvents_SinkHelper)m_aEventSinkHelpers[index];
 							if (iDeviceCOMEvents_SinkHelper.m_SmartPressedDelegate != null && iDeviceCOMEvents_SinkHelper.m_SmartPressedDelegate.Equals(handler))
 							{
-								m_aEventSinkHelpers.RemoveAt(num);
+								m_aEventSinkHelpers.RemoveAt(index);
 								m_ConnectionPoint.Unadvise(iDeviceCOMEvents_SinkHelper.m_dwCookie);
 								if (count <= 1)
 								{
@@ -475,8 +475,8 @@ namespace Interop.Norsafen
 								}
 								break;
 							}
-							num++;
-							if (num >= count)
+							index++;
+							if (index >= count)
 							{
 								break;
 							}
@@ -590,15 +590,15 @@ namespace Interop.Norsafen
 				{
 					// Read before RemoveAt, so a value of 1 below means the list is now empty.
 					int count = m_aEventSinkHelpers.Count;
-					int num = 0;
+					int index = 0;
 					if (0 < count)
 					{
 						while (true)
 						{
-							IDeviceListenerCOMEvents_SinkHelper iDeviceListenerCOMEvents_SinkHelper = (IDeviceListenerCOMEvents_SinkHelper)m_aEventSinkHelpers[num];
+							IDeviceListenerCOMEvents_SinkHelper iDeviceListenerCOMEvents_SinkHelper = (IDeviceListenerCOMEvents_SinkHelper)m_aEventSinkHelpers[index];
 							if (iDeviceListenerCOMEvents_SinkHelper.m_HeadsetButtonPressedDelegate != null && iDeviceListenerCOMEvents_SinkHelper.m_HeadsetButtonPressedDelegate.Equals(handler))
 							{
-								m_aEventSinkHelpers.RemoveAt(num);
+								m_aEventSinkHelpers.RemoveAt(index);
 								m_ConnectionPoint.Unadvise(iDeviceListenerCOMEvents_SinkHelper.m_dwCookie);
 								if (count <= 1)
 								{
@@ -610,8 +610,8 @@ namespace Interop.Norsafen
 								}
 								break;
 							}
-							num++;
-							if (num >= count)
+							index++;
+							if (index >= count)
 							{
 								break;
 							}
@@ -663,15 +663,15 @@ namespace Interop.Norsafen
 				if (m_aEventSinkHelpers != null)
 				{
 					int count = m_aEventSinkHelpers.Count;
-					int num = 0;
+					int index = 0;
 					if (0 < count)
 					{
 						while (true)
 						{
-							IDeviceListenerCOMEvents_SinkHelper iDeviceListenerCOMEvents_SinkHelper = (IDeviceListenerCOMEvents_SinkHelper)m_aEventSinkHelpers[num];
+							IDeviceListenerCOMEvents_SinkHelper iDeviceListenerCOMEvents_SinkHelper = (IDeviceListenerCOMEvents_SinkHelper)m_aEventSinkHelpers[index];
 							if (iDeviceListenerCOMEvents_SinkHelper.m_HeadsetStateChangedDelegate != null && iDeviceListenerCOMEvents_SinkHelper.m_HeadsetStateChangedDelegate.Equals(handler))
 							{
-								m_aEventSinkHelpers.RemoveAt(num);
+								m_aEventSinkHelpers.RemoveAt(index);
 								m_ConnectionPoint.Unadvise(iDeviceListenerCOMEvents_SinkHelper.m_dwCookie);
 								if (count <= 1)
 								{
@@ -681,8 +681,8 @@ namespace Interop.Norsafen
 								}
 								break;
 							}
-							num++;
-							if (num >= count)
+							index++;
+							if (index >= count)
 							{
 								break;
 							}
@@ -732,15 +732,15 @@ namespace Interop.Norsafen
 				if (m_aEventSinkHelpers != null)
 				{
 					int count = m_aEventSinkHelpers.Count;
-					int num = 0;
+					int index = 0;
 					if (0 < count)
 					{
 						while (true)
 						{
-							IDeviceListenerCOMEvents_SinkHelper iDeviceListenerCOMEvents_SinkHelper = (IDeviceListenerCOMEvents_SinkHelper)m_aEventSinkHelpers[num];
+							IDeviceListenerCOMEvents_SinkHelper iDeviceListenerCOMEvents_SinkHelper = (IDeviceListenerCOMEvents_SinkHelper)m_aEventSinkHelpers[index];
 							if (iDeviceListenerCOMEvents_SinkHelper.m_BaseButtonPressedDelegate != null && iDeviceListenerCOMEvents_SinkHelper.m_BaseButtonPressedDelegate.Equals(handler))
 							{
-								m_aEventSinkHelpers.RemoveAt(num);
+								m_aEventSinkHelpers.RemoveAt(index);
 								m_ConnectionPoint.Unadvise(iDeviceListenerCOMEvents_SinkHelper.m_dwCookie);
 								if (count <= 1)
 								{
@@ -750,8 +750,8 @@ namespace Interop.Norsafen
 								}
 								break;
 							}
-							num++;
-							if (num >= count)
+							index++;
+							if (index >= count)
 							{
 								break;
 							}
@@ -801,15 +801,15 @@ namespace Interop.Norsafen
 				if (m_aEventSinkHelpers != null)
 				{
 					int count = m_aEventSinkHelpers.Count;
-					int num = 0;
+					int index = 0;
 					if (0 < count)
 					{
 						while (true)
 						{
-							IDeviceListenerCOMEvents_SinkHelper iDeviceListenerCOMEvents_SinkHelper = (IDeviceListenerCOMEvents_SinkHelper)m_aEventSinkHelpers[num];
+							IDeviceListenerCOMEvents_SinkHelper iDeviceListenerCOMEvents_SinkHelper = (IDeviceListenerCOMEvents_SinkHelper)m_aEventSinkHelpers[index];
 							if (iDeviceListenerCOMEvents_SinkHelper.m_BaseStateChangedDelegate != null && iDeviceListenerCOMEvents_SinkHelper.m_BaseStateChangedDelegate.Equals(handler))
 							{
-								m_aEventSinkHelpers.RemoveAt(num);
+								m_aEventSinkHelpers.RemoveAt(index);
 								m_ConnectionPoint.Unadvise(iDeviceListenerCOMEvents_SinkHelper.m_dwCookie);
 								if (count <= 1)
 								{
@@ -819,8 +819,8 @@ namespace Interop.Norsafen
 								}
 								break;
 							}
-							num++;
-							if (num >= count)
+							index++;
+							if (index >= count)
 							{
 								break;
 							}
@@ -870,15 +870,15 @@ namespace Interop.Norsafen
 				if (m_aEventSinkHelpers != null)
 				{
 					int count = m_aEventSinkHelpers.Count;
-					int num = 0;
+					int index = 0;
 					if (0 < count)
 					{
 						while (true)
 						{
-							IDeviceListenerCOMEvents_SinkHelper iDeviceListenerCOMEvents_SinkHelper = (IDeviceListenerCOMEvents_SinkHelper)m_aEventSinkHelpers[num];
+							IDeviceListenerCOMEvents_SinkHelper iDeviceListenerCOMEvents_SinkHelper = (IDeviceListenerCOMEvents_SinkHelper)m_aEventSinkHelpers[index];
 							if (iDeviceListenerCOMEvents_SinkHelper.m_ATDStateChangedDelegate != null && iDeviceListenerCOMEvents_SinkHelper.m_ATDStateChangedDelegate.Equals(handler))
 							{
-								m_aEventSinkHelpers.RemoveAt(num);
+								m_aEventSinkHelpers.RemoveAt(index);
 								m_ConnectionPoint.Unadvise(iDeviceListenerCOMEvents_SinkHelper.m_dwCookie);
 								if (count <= 1)
 								{
@@ -888,8 +888,8 @@ namespace Interop.Norsafen
 								}
 								break;
 							}
-							num++;
-							if (num >= count)
+							index++;
+							if (index >= count)
 							{
 								break;
 							}

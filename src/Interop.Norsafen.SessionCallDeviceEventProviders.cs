@@ -15,19 +15,19 @@ namespace Interop.Norsafen
         /// Runs on whatever thread the component raises the event on. An exception thrown by the
         /// handler propagates back into the COM call.
         /// </summary>
-        public void onDeviceStateChanged(COMStateDeviceEventArgs a)
+        public void onDeviceStateChanged(COMStateDeviceEventArgs args)
         {
-            if ((m_onDeviceStateChangedDelegate != null))
+            if (m_onDeviceStateChangedDelegate != null)
             {
-                m_onDeviceStateChangedDelegate(a);
+                m_onDeviceStateChangedDelegate(args);
                 return;
             }
         }
-        public void onCallStateChanged(COMCallEventArgs a)
+        public void onCallStateChanged(COMCallEventArgs args)
         {
-            if ((m_onCallStateChangedDelegate != null))
+            if (m_onCallStateChangedDelegate != null)
             {
-                m_onCallStateChangedDelegate(a);
+                m_onCallStateChangedDelegate(args);
                 return;
             }
         }
@@ -59,13 +59,13 @@ namespace Interop.Norsafen
         /// </summary>
         private void Init()
         {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp = null;
+            System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint = null;
             // The GUID identifies the outgoing event interface this provider connects to. It must
             // match the interface the sink helper implements, or no connection point will be
             // found.
-            System.Guid tmpGuid = new System.Guid(new System.Byte[] { 189, 54, 146, 236, 55, 185, 181, 76, 181, 230, 135, 167, 100, 14, 59, 153 });
-            ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref tmpGuid, out tmp);
-            m_ConnectionPoint = tmp;
+            System.Guid riid = new System.Guid(new System.Byte[] { 189, 54, 146, 236, 55, 185, 181, 76, 181, 230, 135, 167, 100, 14, 59, 153 });
+            ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref riid, out connectionPoint);
+            m_ConnectionPoint = connectionPoint;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 
@@ -74,27 +74,27 @@ namespace Interop.Norsafen
         /// delegate is added twice. Adding the same delegate twice therefore gives two sinks, and
         /// it is called twice for each event.
         /// </summary>
-        public void add_onDeviceStateChanged(ICOMSessionManagerEvents_onDeviceStateChangedEventHandler a)
+        public void add_onDeviceStateChanged(ICOMSessionManagerEvents_onDeviceStateChangedEventHandler handler)
         {
-            ICOMSessionManagerEvents_SinkHelper tmp;
+            ICOMSessionManagerEvents_SinkHelper sinkHelper;
             int dwCookie; lock (this)
             {
                 // This null check, and the check in every remove, run under the same lock. That
                 // keeps creating and releasing the connection from interleaving between threads.
-                if ((m_ConnectionPoint == null))
+                if (m_ConnectionPoint == null)
                 {
                     Init();
                 }
-                tmp = new ICOMSessionManagerEvents_SinkHelper();
+                sinkHelper = new ICOMSessionManagerEvents_SinkHelper();
                 dwCookie = 0;
                 // Advise must succeed before the sink is stored. If Advise throws, nothing is
                 // added to the list, so the list never holds a sink without a valid cookie.
-                m_ConnectionPoint.Advise(tmp, out dwCookie);
+                m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
                 // The cookie is kept on the sink so that the remove method can Unadvise exactly
                 // this connection later.
-                tmp.m_dwCookie = dwCookie;
-                tmp.m_onDeviceStateChangedDelegate = a;
-                m_aEventSinkHelpers.Add(tmp);
+                sinkHelper.m_dwCookie = dwCookie;
+                sinkHelper.m_onDeviceStateChangedDelegate = handler;
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
         }
 
@@ -104,95 +104,93 @@ namespace Interop.Norsafen
         /// twice, one call removes one of the two registrations. Removing a handler that was never
         /// added, or removing when nothing is connected, does nothing.
         /// </summary>
-        public void remove_onDeviceStateChanged(ICOMSessionManagerEvents_onDeviceStateChangedEventHandler a)
+        public void remove_onDeviceStateChanged(ICOMSessionManagerEvents_onDeviceStateChangedEventHandler handler)
         {
-            int tmpCount; int ix; ICOMSessionManagerEvents_SinkHelper tmpSinkHelper; lock (this)
+            int count; int index; ICOMSessionManagerEvents_SinkHelper sinkHelper; lock (this)
             {
                 // The list is null before the first add and after the last removal, so a remove
                 // then is a no-op.
-                if ((m_aEventSinkHelpers != null))
+                if (m_aEventSinkHelpers != null)
                 {
                     // The count is read once. It is safe to use as the loop bound only because the
                     // loop breaks right after the single RemoveAt.
-                    tmpCount = m_aEventSinkHelpers.Count;
-                    ix = 0;
-                    if ((0 < tmpCount))
+                    count = m_aEventSinkHelpers.Count;
+                    index = 0;
+                    if (0 < count)
                     {
                         do
                         {
-                            tmpSinkHelper = ((ICOMSessionManagerEvents_SinkHelper)(m_aEventSinkHelpers[ix]));
+                            sinkHelper = (ICOMSessionManagerEvents_SinkHelper)m_aEventSinkHelpers[index];
                             // Sinks for other event kinds share this list. Their delegate for this
                             // event is null, so they are skipped here.
-                            if ((((tmpSinkHelper.m_onDeviceStateChangedDelegate != null)
-                                        && tmpSinkHelper.m_onDeviceStateChangedDelegate.Equals(a))
-                                        == true))
+                            if (sinkHelper.m_onDeviceStateChangedDelegate != null
+                                        && sinkHelper.m_onDeviceStateChangedDelegate.Equals(handler))
                             {
                                 // The sink is taken out of the list before Unadvise. If Unadvise
                                 // throws, the list no longer refers to this sink.
-                                m_aEventSinkHelpers.RemoveAt(ix);
-                                m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
-                                // A tmpCount above one means other sinks, of any event kind in
+                                m_aEventSinkHelpers.RemoveAt(index);
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                                // A count above one means other sinks, of any event kind in
                                 // this provider, are still connected. In that case the connection
                                 // point must stay open.
-                                if ((tmpCount > 1))
+                                if (count > 1)
                                 {
                                     break;
                                 }
                                 // This sink was the last one, so the connection point is released
                                 // and both fields are reset. For example, with one handler left
-                                // (tmpCount is 1), removing it releases the connection, and the
+                                // (count is 1), removing it releases the connection, and the
                                 // next add calls Init again.
                                 System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                                 m_ConnectionPoint = null;
                                 m_aEventSinkHelpers = null;
                                 break;
                             }
-                            ix = (ix + 1);
+                            index++;
                         }
-                        while ((ix < tmpCount));
+                        while (index < count);
                     }
                 }
             }
         }
 
-        public void add_onCallStateChanged(ICOMSessionManagerEvents_onCallStateChangedEventHandler a)
+        public void add_onCallStateChanged(ICOMSessionManagerEvents_onCallStateChangedEventHandler handler)
         {
-            ICOMSessionManagerEvents_SinkHelper tmp;
+            ICOMSessionManagerEvents_SinkHelper sinkHelper;
             int dwCookie; lock (this)
             {
-                if ((m_ConnectionPoint == null))
+                if (m_ConnectionPoint == null)
                 {
                     Init();
                 }
-                tmp = new ICOMSessionManagerEvents_SinkHelper();
+                sinkHelper = new ICOMSessionManagerEvents_SinkHelper();
                 dwCookie = 0;
-                m_ConnectionPoint.Advise(tmp, out dwCookie);
-                tmp.m_dwCookie = dwCookie;
-                tmp.m_onCallStateChangedDelegate = a;
-                m_aEventSinkHelpers.Add(tmp);
+                m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
+                sinkHelper.m_dwCookie = dwCookie;
+                sinkHelper.m_onCallStateChangedDelegate = handler;
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
         }
 
-        public void remove_onCallStateChanged(ICOMSessionManagerEvents_onCallStateChangedEventHandler a)
+        public void remove_onCallStateChanged(ICOMSessionManagerEvents_onCallStateChangedEventHandler handler)
         {
-            int tmpCount; int ix; ICOMSessionManagerEvents_SinkHelper tmpSinkHelper; lock (this)
+            int count; int index; ICOMSessionManagerEvents_SinkHelper sinkHelper; lock (this)
             {
-                if ((m_aEventSinkHelpers != null))
+                if (m_aEventSinkHelpers != null)
                 {
-                    tmpCount = m_aEventSinkHelpers.Count;
-                    ix = 0;
-                    if ((0 < tmpCount))
+                    count = m_aEventSinkHelpers.Count;
+                    index = 0;
+                    if (0 < count)
                     {
                         do
                         {
-                            tmpSinkHelper = ((ICOMSessionManagerEvents_SinkHelper)(m_aEventSinkHelpers[ix]));
-                            if ((((tmpSinkHelper.m_onCallStateChangedDelegate != null)
-                                        && tmpSinkHelper.m_onCallStateChangedDelegate.Equals(a))
-                                        == true))
+                            sinkHelper = (ICOMSessionManagerEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            if (sinkHelper.m_onCallStateChangedDelegate != null
+                                        && sinkHelper.m_onCallStateChangedDelegate.Equals(handler))
                             {
-                                m_aEventSinkHelpers.RemoveAt(ix);
-                                m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
-                                if ((tmpCount > 1))
+                                m_aEventSinkHelpers.RemoveAt(index);
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                                if (count > 1)
                                 {
                                     break;
                                 }
@@ -201,9 +199,9 @@ namespace Interop.Norsafen
                                 m_aEventSinkHelpers = null;
                                 break;
                             }
-                            ix = (ix + 1);
+                            index++;
                         }
-                        while ((ix < tmpCount));
+                        while (index < count);
                     }
                 }
             }
@@ -214,9 +212,9 @@ namespace Interop.Norsafen
         /// component alive. Init must run while the container is still alive: once it has been
         /// collected, Target is null and the cast and call in Init fail.
         /// </summary>
-        public ICOMSessionManagerEvents_EventProvider(object a)
+        public ICOMSessionManagerEvents_EventProvider(object connectionPointContainer)
         {
-            this.m_wkConnectionPointContainer = new System.WeakReference(((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(a)), false);
+            this.m_wkConnectionPointContainer = new System.WeakReference((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)connectionPointContainer, false);
         }
 
         #region IDisposable Members
@@ -248,19 +246,19 @@ namespace Interop.Norsafen
 
         public ICOMCallEvents_onCallRequestedEventHandler m_onCallRequestedDelegate;
         public ICOMCallEvents_onCallStateChangedEventHandler m_onCallStateChangedDelegate; public int m_dwCookie;
-        public void onCallRequested(COMCallRequestEventArgs a)
+        public void onCallRequested(COMCallRequestEventArgs args)
         {
-            if ((m_onCallRequestedDelegate != null))
+            if (m_onCallRequestedDelegate != null)
             {
-                m_onCallRequestedDelegate(a);
+                m_onCallRequestedDelegate(args);
                 return;
             }
         }
-        public void onCallStateChanged(COMCallEventArgs a)
+        public void onCallStateChanged(COMCallEventArgs args)
         {
-            if ((m_onCallStateChangedDelegate != null))
+            if (m_onCallStateChangedDelegate != null)
             {
-                m_onCallStateChangedDelegate(a);
+                m_onCallStateChangedDelegate(args);
                 return;
             }
         }
@@ -288,33 +286,33 @@ namespace Interop.Norsafen
         /// </summary>
         private void Init()
         {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp = null;
+            System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint = null;
             // The GUID identifies the call-event interface, which must match the one
             // ICOMCallEvents_SinkHelper implements.
-            System.Guid tmpGuid = new System.Guid(new System.Byte[] { 174, 66, 120, 46, 58, 37, 183, 64, 157, 191, 18, 71, 204, 41, 46, 248 });
-            ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref tmpGuid, out tmp);
-            m_ConnectionPoint = tmp;
+            System.Guid riid = new System.Guid(new System.Byte[] { 174, 66, 120, 46, 58, 37, 183, 64, 157, 191, 18, 71, 204, 41, 46, 248 });
+            ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref riid, out connectionPoint);
+            m_ConnectionPoint = connectionPoint;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 
         /// <summary>
         /// Each add opens a separate connection with its own cookie. Duplicate adds are not merged.
         /// </summary>
-        public void add_onCallRequested(ICOMCallEvents_onCallRequestedEventHandler a)
+        public void add_onCallRequested(ICOMCallEvents_onCallRequestedEventHandler handler)
         {
-            ICOMCallEvents_SinkHelper tmp;
+            ICOMCallEvents_SinkHelper sinkHelper;
             int dwCookie; lock (this)
             {
-                if ((m_ConnectionPoint == null))
+                if (m_ConnectionPoint == null)
                 {
                     Init();
                 }
-                tmp = new ICOMCallEvents_SinkHelper();
+                sinkHelper = new ICOMCallEvents_SinkHelper();
                 dwCookie = 0;
-                m_ConnectionPoint.Advise(tmp, out dwCookie);
-                tmp.m_dwCookie = dwCookie;
-                tmp.m_onCallRequestedDelegate = a;
-                m_aEventSinkHelpers.Add(tmp);
+                m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
+                sinkHelper.m_dwCookie = dwCookie;
+                sinkHelper.m_onCallRequestedDelegate = handler;
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
         }
 
@@ -322,27 +320,26 @@ namespace Interop.Norsafen
         /// Only the first matching sink is removed. The connection point is released only when the
         /// sink being removed was the last one in the list, whatever its event kind.
         /// </summary>
-        public void remove_onCallRequested(ICOMCallEvents_onCallRequestedEventHandler a)
+        public void remove_onCallRequested(ICOMCallEvents_onCallRequestedEventHandler handler)
         {
-            int tmpCount; int ix; ICOMCallEvents_SinkHelper tmpSinkHelper; lock (this)
+            int count; int index; ICOMCallEvents_SinkHelper sinkHelper; lock (this)
             {
-                if ((m_aEventSinkHelpers != null))
+                if (m_aEventSinkHelpers != null)
                 {
-                    tmpCount = m_aEventSinkHelpers.Count;
-                    ix = 0;
-                    if ((0 < tmpCount))
+                    count = m_aEventSinkHelpers.Count;
+                    index = 0;
+                    if (0 < count)
                     {
                         do
                         {
-                            tmpSinkHelper = ((ICOMCallEvents_SinkHelper)(m_aEventSinkHelpers[ix]));
-                            if ((((tmpSinkHelper.m_onCallRequestedDelegate != null)
-                                        && tmpSinkHelper.m_onCallRequestedDelegate.Equals(a))
-                                        == true))
+                            sinkHelper = (ICOMCallEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            if (sinkHelper.m_onCallRequestedDelegate != null
+                                        && sinkHelper.m_onCallRequestedDelegate.Equals(handler))
                             {
-                                m_aEventSinkHelpers.RemoveAt(ix);
-                                m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
+                                m_aEventSinkHelpers.RemoveAt(index);
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                                 // Other sinks remain, so the shared connection point stays open.
-                                if ((tmpCount > 1))
+                                if (count > 1)
                                 {
                                     break;
                                 }
@@ -353,55 +350,54 @@ namespace Interop.Norsafen
                                 m_aEventSinkHelpers = null;
                                 break;
                             }
-                            ix = (ix + 1);
+                            index++;
                         }
-                        while ((ix < tmpCount));
+                        while (index < count);
                     }
                 }
             }
         }
 
-        public void add_onCallStateChanged(ICOMCallEvents_onCallStateChangedEventHandler a)
+        public void add_onCallStateChanged(ICOMCallEvents_onCallStateChangedEventHandler handler)
         {
-            ICOMCallEvents_SinkHelper tmp;
+            ICOMCallEvents_SinkHelper sinkHelper;
             int dwCookie; lock (this)
             {
-                if ((m_ConnectionPoint == null))
+                if (m_ConnectionPoint == null)
                 {
                     Init();
                 }
-                tmp = new ICOMCallEvents_SinkHelper();
+                sinkHelper = new ICOMCallEvents_SinkHelper();
                 dwCookie = 0;
-                m_ConnectionPoint.Advise(tmp, out dwCookie);
-                tmp.m_dwCookie = dwCookie;
-                tmp.m_onCallStateChangedDelegate = a;
-                m_aEventSinkHelpers.Add(tmp);
+                m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
+                sinkHelper.m_dwCookie = dwCookie;
+                sinkHelper.m_onCallStateChangedDelegate = handler;
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
         }
 
         /// <summary>
         /// Same rules as remove_onCallRequested, matching on the state-changed delegate instead.
         /// </summary>
-        public void remove_onCallStateChanged(ICOMCallEvents_onCallStateChangedEventHandler a)
+        public void remove_onCallStateChanged(ICOMCallEvents_onCallStateChangedEventHandler handler)
         {
-            int tmpCount; int ix; ICOMCallEvents_SinkHelper tmpSinkHelper; lock (this)
+            int count; int index; ICOMCallEvents_SinkHelper sinkHelper; lock (this)
             {
-                if ((m_aEventSinkHelpers != null))
+                if (m_aEventSinkHelpers != null)
                 {
-                    tmpCount = m_aEventSinkHelpers.Count;
-                    ix = 0;
-                    if ((0 < tmpCount))
+                    count = m_aEventSinkHelpers.Count;
+                    index = 0;
+                    if (0 < count)
                     {
                         do
                         {
-                            tmpSinkHelper = ((ICOMCallEvents_SinkHelper)(m_aEventSinkHelpers[ix]));
-                            if ((((tmpSinkHelper.m_onCallStateChangedDelegate != null)
-                                        && tmpSinkHelper.m_onCallStateChangedDelegate.Equals(a))
-                                        == true))
+                            sinkHelper = (ICOMCallEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            if (sinkHelper.m_onCallStateChangedDelegate != null
+                                        && sinkHelper.m_onCallStateChangedDelegate.Equals(handler))
                             {
-                                m_aEventSinkHelpers.RemoveAt(ix);
-                                m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
-                                if ((tmpCount > 1))
+                                m_aEventSinkHelpers.RemoveAt(index);
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                                if (count > 1)
                                 {
                                     break;
                                 }
@@ -410,9 +406,9 @@ namespace Interop.Norsafen
                                 m_aEventSinkHelpers = null;
                                 break;
                             }
-                            ix = (ix + 1);
+                            index++;
                         }
-                        while ((ix < tmpCount));
+                        while (index < count);
                     }
                 }
             }
@@ -422,9 +418,9 @@ namespace Interop.Norsafen
         /// The container is held weakly, so Init needs it to still be alive when the first handler
         /// is added.
         /// </summary>
-        public ICOMCallEvents_EventProvider(object a)
+        public ICOMCallEvents_EventProvider(object connectionPointContainer)
         {
-            this.m_wkConnectionPointContainer = new System.WeakReference(((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(a)), false);
+            this.m_wkConnectionPointContainer = new System.WeakReference((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)connectionPointContainer, false);
         }
 
         #region IDisposable Members
@@ -456,51 +452,51 @@ namespace Interop.Norsafen
         public ICOMDeviceEvents_onFlashButtonPressedEventHandler m_onFlashButtonPressedDelegate;
         public ICOMDeviceEvents_onSmartButtonPressedEventHandler m_onSmartButtonPressedDelegate;
         public ICOMDeviceEvents_onDataReceivedEventHandler m_onDataReceivedDelegate; public int m_dwCookie;
-        public void onTalkButtonPressed(COMDeviceEventArgs a)
+        public void onTalkButtonPressed(COMDeviceEventArgs args)
         {
-            if ((m_onTalkButtonPressedDelegate != null))
+            if (m_onTalkButtonPressedDelegate != null)
             {
-                m_onTalkButtonPressedDelegate(a);
+                m_onTalkButtonPressedDelegate(args);
                 return;
             }
         }
-        public void onButtonPressed(COMDeviceEventArgs a)
+        public void onButtonPressed(COMDeviceEventArgs args)
         {
-            if ((m_onButtonPressedDelegate != null))
+            if (m_onButtonPressedDelegate != null)
             {
-                m_onButtonPressedDelegate(a);
+                m_onButtonPressedDelegate(args);
                 return;
             }
         }
-        public void onMuteStateChanged(COMDeviceEventArgs a)
+        public void onMuteStateChanged(COMDeviceEventArgs args)
         {
-            if ((m_onMuteStateChangedDelegate != null))
+            if (m_onMuteStateChangedDelegate != null)
             {
-                m_onMuteStateChangedDelegate(a);
+                m_onMuteStateChangedDelegate(args);
                 return;
             }
         }
-        public void onAudioStateChanged(COMDeviceEventArgs a)
+        public void onAudioStateChanged(COMDeviceEventArgs args)
         {
-            if ((m_onAudioStateChangedDelegate != null))
+            if (m_onAudioStateChangedDelegate != null)
             {
-                m_onAudioStateChangedDelegate(a);
+                m_onAudioStateChangedDelegate(args);
                 return;
             }
         }
-        public void onFlashButtonPressed(COMDeviceEventArgs a)
+        public void onFlashButtonPressed(COMDeviceEventArgs args)
         {
-            if ((m_onFlashButtonPressedDelegate != null))
+            if (m_onFlashButtonPressedDelegate != null)
             {
-                m_onFlashButtonPressedDelegate(a);
+                m_onFlashButtonPressedDelegate(args);
                 return;
             }
         }
-        public void onSmartButtonPressed(COMDeviceEventArgs a)
+        public void onSmartButtonPressed(COMDeviceEventArgs args)
         {
-            if ((m_onSmartButtonPressedDelegate != null))
+            if (m_onSmartButtonPressedDelegate != null)
             {
-                m_onSmartButtonPressedDelegate(a);
+                m_onSmartButtonPressedDelegate(args);
                 return;
             }
         }
@@ -508,11 +504,11 @@ namespace Interop.Norsafen
         /// The argument is passed by reference. A value the handler assigns to it is what the
         /// caller sees after the call returns.
         /// </summary>
-        public void onDataReceived(ref object a)
+        public void onDataReceived(ref object report)
         {
-            if ((m_onDataReceivedDelegate != null))
+            if (m_onDataReceivedDelegate != null)
             {
-                m_onDataReceivedDelegate(ref a);
+                m_onDataReceivedDelegate(ref report);
             }
         }
         internal ICOMDeviceEvents_SinkHelper()
@@ -542,12 +538,12 @@ namespace Interop.Norsafen
         /// </summary>
         private void Init()
         {
-            System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp = null;
+            System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint = null;
             // The GUID identifies the device-event interface and must match the one
             // ICOMDeviceEvents_SinkHelper implements.
-            System.Guid tmpGuid = new System.Guid(new System.Byte[] { 185, 37, 40, 235, 12, 170, 150, 76, 145, 83, 152, 204, 123, 228, 112, 27 });
-            ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(m_wkConnectionPointContainer.Target)).FindConnectionPoint(ref tmpGuid, out tmp);
-            m_ConnectionPoint = tmp;
+            System.Guid riid = new System.Guid(new System.Byte[] { 185, 37, 40, 235, 12, 170, 150, 76, 145, 83, 152, 204, 123, 228, 112, 27 });
+            ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)m_wkConnectionPointContainer.Target).FindConnectionPoint(ref riid, out connectionPoint);
+            m_ConnectionPoint = connectionPoint;
             m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
 
@@ -555,21 +551,21 @@ namespace Interop.Norsafen
         /// One sink and one Advise cookie per added handler. The same pattern holds for every add
         /// method below.
         /// </summary>
-        public void add_onTalkButtonPressed(ICOMDeviceEvents_onTalkButtonPressedEventHandler a)
+        public void add_onTalkButtonPressed(ICOMDeviceEvents_onTalkButtonPressedEventHandler handler)
         {
-            ICOMDeviceEvents_SinkHelper tmp;
+            ICOMDeviceEvents_SinkHelper sinkHelper;
             int dwCookie; lock (this)
             {
-                if ((m_ConnectionPoint == null))
+                if (m_ConnectionPoint == null)
                 {
                     Init();
                 }
-                tmp = new ICOMDeviceEvents_SinkHelper();
+                sinkHelper = new ICOMDeviceEvents_SinkHelper();
                 dwCookie = 0;
-                m_ConnectionPoint.Advise(tmp, out dwCookie);
-                tmp.m_dwCookie = dwCookie;
-                tmp.m_onTalkButtonPressedDelegate = a;
-                m_aEventSinkHelpers.Add(tmp);
+                m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
+                sinkHelper.m_dwCookie = dwCookie;
+                sinkHelper.m_onTalkButtonPressedDelegate = handler;
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
         }
 
@@ -577,28 +573,27 @@ namespace Interop.Norsafen
         /// All seven event kinds share one list. Removing the last talk-button handler releases the
         /// connection only if no other kind of device handler is still registered.
         /// </summary>
-        public void remove_onTalkButtonPressed(ICOMDeviceEvents_onTalkButtonPressedEventHandler a)
+        public void remove_onTalkButtonPressed(ICOMDeviceEvents_onTalkButtonPressedEventHandler handler)
         {
-            int tmpCount; int ix; ICOMDeviceEvents_SinkHelper tmpSinkHelper; lock (this)
+            int count; int index; ICOMDeviceEvents_SinkHelper sinkHelper; lock (this)
             {
-                if ((m_aEventSinkHelpers != null))
+                if (m_aEventSinkHelpers != null)
                 {
-                    tmpCount = m_aEventSinkHelpers.Count;
-                    ix = 0;
-                    if ((0 < tmpCount))
+                    count = m_aEventSinkHelpers.Count;
+                    index = 0;
+                    if (0 < count)
                     {
                         do
                         {
-                            tmpSinkHelper = ((ICOMDeviceEvents_SinkHelper)(m_aEventSinkHelpers[ix]));
-                            if ((((tmpSinkHelper.m_onTalkButtonPressedDelegate != null)
-                                        && tmpSinkHelper.m_onTalkButtonPressedDelegate.Equals(a))
-                                        == true))
+                            sinkHelper = (ICOMDeviceEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            if (sinkHelper.m_onTalkButtonPressedDelegate != null
+                                        && sinkHelper.m_onTalkButtonPressedDelegate.Equals(handler))
                             {
-                                m_aEventSinkHelpers.RemoveAt(ix);
-                                m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
-                                // A tmpCount above one means sinks for other device events, or
+                                m_aEventSinkHelpers.RemoveAt(index);
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                                // A count above one means sinks for other device events, or
                                 // duplicates of this one, are still connected.
-                                if ((tmpCount > 1))
+                                if (count > 1)
                                 {
                                     break;
                                 }
@@ -609,55 +604,54 @@ namespace Interop.Norsafen
                                 m_aEventSinkHelpers = null;
                                 break;
                             }
-                            ix = (ix + 1);
+                            index++;
                         }
-                        while ((ix < tmpCount));
+                        while (index < count);
                     }
                 }
             }
         }
 
-        public void add_onButtonPressed(ICOMDeviceEvents_onButtonPressedEventHandler a)
+        public void add_onButtonPressed(ICOMDeviceEvents_onButtonPressedEventHandler handler)
         {
-            ICOMDeviceEvents_SinkHelper tmp;
+            ICOMDeviceEvents_SinkHelper sinkHelper;
             int dwCookie; lock (this)
             {
-                if ((m_ConnectionPoint == null))
+                if (m_ConnectionPoint == null)
                 {
                     Init();
                 }
-                tmp = new ICOMDeviceEvents_SinkHelper();
+                sinkHelper = new ICOMDeviceEvents_SinkHelper();
                 dwCookie = 0;
-                m_ConnectionPoint.Advise(tmp, out dwCookie);
-                tmp.m_dwCookie = dwCookie;
-                tmp.m_onButtonPressedDelegate = a;
-                m_aEventSinkHelpers.Add(tmp);
+                m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
+                sinkHelper.m_dwCookie = dwCookie;
+                sinkHelper.m_onButtonPressedDelegate = handler;
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
         }
 
         /// <summary>
         /// Same matching and release rules as remove_onTalkButtonPressed.
         /// </summary>
-        public void remove_onButtonPressed(ICOMDeviceEvents_onButtonPressedEventHandler a)
+        public void remove_onButtonPressed(ICOMDeviceEvents_onButtonPressedEventHandler handler)
         {
-            int tmpCount; int ix; ICOMDeviceEvents_SinkHelper tmpSinkHelper; lock (this)
+            int count; int index; ICOMDeviceEvents_SinkHelper sinkHelper; lock (this)
             {
-                if ((m_aEventSinkHelpers != null))
+                if (m_aEventSinkHelpers != null)
                 {
-                    tmpCount = m_aEventSinkHelpers.Count;
-                    ix = 0;
-                    if ((0 < tmpCount))
+                    count = m_aEventSinkHelpers.Count;
+                    index = 0;
+                    if (0 < count)
                     {
                         do
                         {
-                            tmpSinkHelper = ((ICOMDeviceEvents_SinkHelper)(m_aEventSinkHelpers[ix]));
-                            if ((((tmpSinkHelper.m_onButtonPressedDelegate != null)
-                                        && tmpSinkHelper.m_onButtonPressedDelegate.Equals(a))
-                                        == true))
+                            sinkHelper = (ICOMDeviceEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            if (sinkHelper.m_onButtonPressedDelegate != null
+                                        && sinkHelper.m_onButtonPressedDelegate.Equals(handler))
                             {
-                                m_aEventSinkHelpers.RemoveAt(ix);
-                                m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
-                                if ((tmpCount > 1))
+                                m_aEventSinkHelpers.RemoveAt(index);
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                                if (count > 1)
                                 {
                                     break;
                                 }
@@ -666,55 +660,54 @@ namespace Interop.Norsafen
                                 m_aEventSinkHelpers = null;
                                 break;
                             }
-                            ix = (ix + 1);
+                            index++;
                         }
-                        while ((ix < tmpCount));
+                        while (index < count);
                     }
                 }
             }
         }
 
-        public void add_onMuteStateChanged(ICOMDeviceEvents_onMuteStateChangedEventHandler a)
+        public void add_onMuteStateChanged(ICOMDeviceEvents_onMuteStateChangedEventHandler handler)
         {
-            ICOMDeviceEvents_SinkHelper tmp;
+            ICOMDeviceEvents_SinkHelper sinkHelper;
             int dwCookie; lock (this)
             {
-                if ((m_ConnectionPoint == null))
+                if (m_ConnectionPoint == null)
                 {
                     Init();
                 }
-                tmp = new ICOMDeviceEvents_SinkHelper();
+                sinkHelper = new ICOMDeviceEvents_SinkHelper();
                 dwCookie = 0;
-                m_ConnectionPoint.Advise(tmp, out dwCookie);
-                tmp.m_dwCookie = dwCookie;
-                tmp.m_onMuteStateChangedDelegate = a;
-                m_aEventSinkHelpers.Add(tmp);
+                m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
+                sinkHelper.m_dwCookie = dwCookie;
+                sinkHelper.m_onMuteStateChangedDelegate = handler;
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
         }
 
         /// <summary>
         /// Same matching and release rules as remove_onTalkButtonPressed.
         /// </summary>
-        public void remove_onMuteStateChanged(ICOMDeviceEvents_onMuteStateChangedEventHandler a)
+        public void remove_onMuteStateChanged(ICOMDeviceEvents_onMuteStateChangedEventHandler handler)
         {
-            int tmpCount; int ix; ICOMDeviceEvents_SinkHelper tmpSinkHelper; lock (this)
+            int count; int index; ICOMDeviceEvents_SinkHelper sinkHelper; lock (this)
             {
-                if ((m_aEventSinkHelpers != null))
+                if (m_aEventSinkHelpers != null)
                 {
-                    tmpCount = m_aEventSinkHelpers.Count;
-                    ix = 0;
-                    if ((0 < tmpCount))
+                    count = m_aEventSinkHelpers.Count;
+                    index = 0;
+                    if (0 < count)
                     {
                         do
                         {
-                            tmpSinkHelper = ((ICOMDeviceEvents_SinkHelper)(m_aEventSinkHelpers[ix]));
-                            if ((((tmpSinkHelper.m_onMuteStateChangedDelegate != null)
-                                        && tmpSinkHelper.m_onMuteStateChangedDelegate.Equals(a))
-                                        == true))
+                            sinkHelper = (ICOMDeviceEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            if (sinkHelper.m_onMuteStateChangedDelegate != null
+                                        && sinkHelper.m_onMuteStateChangedDelegate.Equals(handler))
                             {
-                                m_aEventSinkHelpers.RemoveAt(ix);
-                                m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
-                                if ((tmpCount > 1))
+                                m_aEventSinkHelpers.RemoveAt(index);
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                                if (count > 1)
                                 {
                                     break;
                                 }
@@ -723,55 +716,54 @@ namespace Interop.Norsafen
                                 m_aEventSinkHelpers = null;
                                 break;
                             }
-                            ix = (ix + 1);
+                            index++;
                         }
-                        while ((ix < tmpCount));
+                        while (index < count);
                     }
                 }
             }
         }
 
-        public void add_onAudioStateChanged(ICOMDeviceEvents_onAudioStateChangedEventHandler a)
+        public void add_onAudioStateChanged(ICOMDeviceEvents_onAudioStateChangedEventHandler handler)
         {
-            ICOMDeviceEvents_SinkHelper tmp;
+            ICOMDeviceEvents_SinkHelper sinkHelper;
             int dwCookie; lock (this)
             {
-                if ((m_ConnectionPoint == null))
+                if (m_ConnectionPoint == null)
                 {
                     Init();
                 }
-                tmp = new ICOMDeviceEvents_SinkHelper();
+                sinkHelper = new ICOMDeviceEvents_SinkHelper();
                 dwCookie = 0;
-                m_ConnectionPoint.Advise(tmp, out dwCookie);
-                tmp.m_dwCookie = dwCookie;
-                tmp.m_onAudioStateChangedDelegate = a;
-                m_aEventSinkHelpers.Add(tmp);
+                m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
+                sinkHelper.m_dwCookie = dwCookie;
+                sinkHelper.m_onAudioStateChangedDelegate = handler;
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
         }
 
         /// <summary>
         /// Same matching and release rules as remove_onTalkButtonPressed.
         /// </summary>
-        public void remove_onAudioStateChanged(ICOMDeviceEvents_onAudioStateChangedEventHandler a)
+        public void remove_onAudioStateChanged(ICOMDeviceEvents_onAudioStateChangedEventHandler handler)
         {
-            int tmpCount; int ix; ICOMDeviceEvents_SinkHelper tmpSinkHelper; lock (this)
+            int count; int index; ICOMDeviceEvents_SinkHelper sinkHelper; lock (this)
             {
-                if ((m_aEventSinkHelpers != null))
+                if (m_aEventSinkHelpers != null)
                 {
-                    tmpCount = m_aEventSinkHelpers.Count;
-                    ix = 0;
-                    if ((0 < tmpCount))
+                    count = m_aEventSinkHelpers.Count;
+                    index = 0;
+                    if (0 < count)
                     {
                         do
                         {
-                            tmpSinkHelper = ((ICOMDeviceEvents_SinkHelper)(m_aEventSinkHelpers[ix]));
-                            if ((((tmpSinkHelper.m_onAudioStateChangedDelegate != null)
-                                        && tmpSinkHelper.m_onAudioStateChangedDelegate.Equals(a))
-                                        == true))
+                            sinkHelper = (ICOMDeviceEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            if (sinkHelper.m_onAudioStateChangedDelegate != null
+                                        && sinkHelper.m_onAudioStateChangedDelegate.Equals(handler))
                             {
-                                m_aEventSinkHelpers.RemoveAt(ix);
-                                m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
-                                if ((tmpCount > 1))
+                                m_aEventSinkHelpers.RemoveAt(index);
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                                if (count > 1)
                                 {
                                     break;
                                 }
@@ -780,55 +772,54 @@ namespace Interop.Norsafen
                                 m_aEventSinkHelpers = null;
                                 break;
                             }
-                            ix = (ix + 1);
+                            index++;
                         }
-                        while ((ix < tmpCount));
+                        while (index < count);
                     }
                 }
             }
         }
 
-        public void add_onFlashButtonPressed(ICOMDeviceEvents_onFlashButtonPressedEventHandler a)
+        public void add_onFlashButtonPressed(ICOMDeviceEvents_onFlashButtonPressedEventHandler handler)
         {
-            ICOMDeviceEvents_SinkHelper tmp;
+            ICOMDeviceEvents_SinkHelper sinkHelper;
             int dwCookie; lock (this)
             {
-                if ((m_ConnectionPoint == null))
+                if (m_ConnectionPoint == null)
                 {
                     Init();
                 }
-                tmp = new ICOMDeviceEvents_SinkHelper();
+                sinkHelper = new ICOMDeviceEvents_SinkHelper();
                 dwCookie = 0;
-                m_ConnectionPoint.Advise(tmp, out dwCookie);
-                tmp.m_dwCookie = dwCookie;
-                tmp.m_onFlashButtonPressedDelegate = a;
-                m_aEventSinkHelpers.Add(tmp);
+                m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
+                sinkHelper.m_dwCookie = dwCookie;
+                sinkHelper.m_onFlashButtonPressedDelegate = handler;
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
         }
 
         /// <summary>
         /// Same matching and release rules as remove_onTalkButtonPressed.
         /// </summary>
-        public void remove_onFlashButtonPressed(ICOMDeviceEvents_onFlashButtonPressedEventHandler a)
+        public void remove_onFlashButtonPressed(ICOMDeviceEvents_onFlashButtonPressedEventHandler handler)
         {
-            int tmpCount; int ix; ICOMDeviceEvents_SinkHelper tmpSinkHelper; lock (this)
+            int count; int index; ICOMDeviceEvents_SinkHelper sinkHelper; lock (this)
             {
-                if ((m_aEventSinkHelpers != null))
+                if (m_aEventSinkHelpers != null)
                 {
-                    tmpCount = m_aEventSinkHelpers.Count;
-                    ix = 0;
-                    if ((0 < tmpCount))
+                    count = m_aEventSinkHelpers.Count;
+                    index = 0;
+                    if (0 < count)
                     {
                         do
                         {
-                            tmpSinkHelper = ((ICOMDeviceEvents_SinkHelper)(m_aEventSinkHelpers[ix]));
-                            if ((((tmpSinkHelper.m_onFlashButtonPressedDelegate != null)
-                                        && tmpSinkHelper.m_onFlashButtonPressedDelegate.Equals(a))
-                                        == true))
+                            sinkHelper = (ICOMDeviceEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            if (sinkHelper.m_onFlashButtonPressedDelegate != null
+                                        && sinkHelper.m_onFlashButtonPressedDelegate.Equals(handler))
                             {
-                                m_aEventSinkHelpers.RemoveAt(ix);
-                                m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
-                                if ((tmpCount > 1))
+                                m_aEventSinkHelpers.RemoveAt(index);
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                                if (count > 1)
                                 {
                                     break;
                                 }
@@ -837,55 +828,54 @@ namespace Interop.Norsafen
                                 m_aEventSinkHelpers = null;
                                 break;
                             }
-                            ix = (ix + 1);
+                            index++;
                         }
-                        while ((ix < tmpCount));
+                        while (index < count);
                     }
                 }
             }
         }
 
-        public void add_onSmartButtonPressed(ICOMDeviceEvents_onSmartButtonPressedEventHandler a)
+        public void add_onSmartButtonPressed(ICOMDeviceEvents_onSmartButtonPressedEventHandler handler)
         {
-            ICOMDeviceEvents_SinkHelper tmp;
+            ICOMDeviceEvents_SinkHelper sinkHelper;
             int dwCookie; lock (this)
             {
-                if ((m_ConnectionPoint == null))
+                if (m_ConnectionPoint == null)
                 {
                     Init();
                 }
-                tmp = new ICOMDeviceEvents_SinkHelper();
+                sinkHelper = new ICOMDeviceEvents_SinkHelper();
                 dwCookie = 0;
-                m_ConnectionPoint.Advise(tmp, out dwCookie);
-                tmp.m_dwCookie = dwCookie;
-                tmp.m_onSmartButtonPressedDelegate = a;
-                m_aEventSinkHelpers.Add(tmp);
+                m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
+                sinkHelper.m_dwCookie = dwCookie;
+                sinkHelper.m_onSmartButtonPressedDelegate = handler;
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
         }
 
         /// <summary>
         /// Same matching and release rules as remove_onTalkButtonPressed.
         /// </summary>
-        public void remove_onSmartButtonPressed(ICOMDeviceEvents_onSmartButtonPressedEventHandler a)
+        public void remove_onSmartButtonPressed(ICOMDeviceEvents_onSmartButtonPressedEventHandler handler)
         {
-            int tmpCount; int ix; ICOMDeviceEvents_SinkHelper tmpSinkHelper; lock (this)
+            int count; int index; ICOMDeviceEvents_SinkHelper sinkHelper; lock (this)
             {
-                if ((m_aEventSinkHelpers != null))
+                if (m_aEventSinkHelpers != null)
                 {
-                    tmpCount = m_aEventSinkHelpers.Count;
-                    ix = 0;
-                    if ((0 < tmpCount))
+                    count = m_aEventSinkHelpers.Count;
+                    index = 0;
+                    if (0 < count)
                     {
                         do
                         {
-                            tmpSinkHelper = ((ICOMDeviceEvents_SinkHelper)(m_aEventSinkHelpers[ix]));
-                            if ((((tmpSinkHelper.m_onSmartButtonPressedDelegate != null)
-                                        && tmpSinkHelper.m_onSmartButtonPressedDelegate.Equals(a))
-                                        == true))
+                            sinkHelper = (ICOMDeviceEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            if (sinkHelper.m_onSmartButtonPressedDelegate != null
+                                        && sinkHelper.m_onSmartButtonPressedDelegate.Equals(handler))
                             {
-                                m_aEventSinkHelpers.RemoveAt(ix);
-                                m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
-                                if ((tmpCount > 1))
+                                m_aEventSinkHelpers.RemoveAt(index);
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                                if (count > 1)
                                 {
                                     break;
                                 }
@@ -894,9 +884,9 @@ namespace Interop.Norsafen
                                 m_aEventSinkHelpers = null;
                                 break;
                             }
-                            ix = (ix + 1);
+                            index++;
                         }
-                        while ((ix < tmpCount));
+                        while (index < count);
                     }
                 }
             }
@@ -905,47 +895,46 @@ namespace Interop.Norsafen
         /// <summary>
         /// The handler receives the data argument by reference, via the sink.
         /// </summary>
-        public void add_onDataReceived(ICOMDeviceEvents_onDataReceivedEventHandler a)
+        public void add_onDataReceived(ICOMDeviceEvents_onDataReceivedEventHandler handler)
         {
-            ICOMDeviceEvents_SinkHelper tmp;
+            ICOMDeviceEvents_SinkHelper sinkHelper;
             int dwCookie; lock (this)
             {
-                if ((m_ConnectionPoint == null))
+                if (m_ConnectionPoint == null)
                 {
                     Init();
                 }
-                tmp = new ICOMDeviceEvents_SinkHelper();
+                sinkHelper = new ICOMDeviceEvents_SinkHelper();
                 dwCookie = 0;
-                m_ConnectionPoint.Advise(tmp, out dwCookie);
-                tmp.m_dwCookie = dwCookie;
-                tmp.m_onDataReceivedDelegate = a;
-                m_aEventSinkHelpers.Add(tmp);
+                m_ConnectionPoint.Advise(sinkHelper, out dwCookie);
+                sinkHelper.m_dwCookie = dwCookie;
+                sinkHelper.m_onDataReceivedDelegate = handler;
+                m_aEventSinkHelpers.Add(sinkHelper);
             }
         }
 
         /// <summary>
         /// Same matching and release rules as remove_onTalkButtonPressed.
         /// </summary>
-        public void remove_onDataReceived(ICOMDeviceEvents_onDataReceivedEventHandler a)
+        public void remove_onDataReceived(ICOMDeviceEvents_onDataReceivedEventHandler handler)
         {
-            int tmpCount; int ix; ICOMDeviceEvents_SinkHelper tmpSinkHelper; lock (this)
+            int count; int index; ICOMDeviceEvents_SinkHelper sinkHelper; lock (this)
             {
-                if ((m_aEventSinkHelpers != null))
+                if (m_aEventSinkHelpers != null)
                 {
-                    tmpCount = m_aEventSinkHelpers.Count;
-                    ix = 0;
-                    if ((0 < tmpCount))
+                    count = m_aEventSinkHelpers.Count;
+                    index = 0;
+                    if (0 < count)
                     {
                         do
                         {
-                            tmpSinkHelper = ((ICOMDeviceEvents_SinkHelper)(m_aEventSinkHelpers[ix]));
-                            if ((((tmpSinkHelper.m_onDataReceivedDelegate != null)
-                                        && tmpSinkHelper.m_onDataReceivedDelegate.Equals(a))
-                                        == true))
+                            sinkHelper = (ICOMDeviceEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            if (sinkHelper.m_onDataReceivedDelegate != null
+                                        && sinkHelper.m_onDataReceivedDelegate.Equals(handler))
                             {
-                                m_aEventSinkHelpers.RemoveAt(ix);
-                                m_ConnectionPoint.Unadvise(tmpSinkHelper.m_dwCookie);
-                                if ((tmpCount > 1))
+                                m_aEventSinkHelpers.RemoveAt(index);
+                                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                                if (count > 1)
                                 {
                                     break;
                                 }
@@ -954,9 +943,9 @@ namespace Interop.Norsafen
                                 m_aEventSinkHelpers = null;
                                 break;
                             }
-                            ix = (ix + 1);
+                            index++;
                         }
-                        while ((ix < tmpCount));
+                        while (index < count);
                     }
                 }
             }
@@ -965,9 +954,9 @@ namespace Interop.Norsafen
         /// <summary>
         /// Held weakly, so this provider does not keep the device component alive.
         /// </summary>
-        public ICOMDeviceEvents_EventProvider(object a)
+        public ICOMDeviceEvents_EventProvider(object connectionPointContainer)
         {
-            this.m_wkConnectionPointContainer = new System.WeakReference(((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(a)), false);
+            this.m_wkConnectionPointContainer = new System.WeakReference((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)connectionPointContainer, false);
         }
 
         #region IDisposable Members
