@@ -34,49 +34,49 @@ namespace Interop.Norsafen {
         /// only the delegate of the event it was created for.
         /// </summary>
         public void TalkPressed(object sender, _DeviceEventArgs e) {
-            if ((m_TalkPressedDelegate != null)) {
+            if (m_TalkPressedDelegate != null) {
                 m_TalkPressedDelegate(sender, e);
             }
         }
         
         public void ButtonPressed(object sender, _DeviceEventArgs e) {
-            if ((m_ButtonPressedDelegate != null)) {
+            if (m_ButtonPressedDelegate != null) {
                 m_ButtonPressedDelegate(sender, e);
             }
         }
         
         public void MuteStateChanged(object sender, _DeviceEventArgs e) {
-            if ((m_MuteStateChangedDelegate != null)) {
+            if (m_MuteStateChangedDelegate != null) {
                 m_MuteStateChangedDelegate(sender, e);
             }
         }
         
         public void AudioStateChanged(object sender, _DeviceEventArgs e) {
-            if ((m_AudioStateChangedDelegate != null)) {
+            if (m_AudioStateChangedDelegate != null) {
                 m_AudioStateChangedDelegate(sender, e);
             }
         }
         
         public void FlashPressed(object sender, _DeviceEventArgs e) {
-            if ((m_FlashPressedDelegate != null)) {
+            if (m_FlashPressedDelegate != null) {
                 m_FlashPressedDelegate(sender, e);
             }
         }
         
         public void SmartPressed(object sender, _DeviceEventArgs e) {
-            if ((m_SmartPressedDelegate != null)) {
+            if (m_SmartPressedDelegate != null) {
                 m_SmartPressedDelegate(sender, e);
             }
         }
         
         public void BatteryLevelChanged(object sender, _BatteryLevelEventArgs e) {
-            if ((m_BatteryLevelChangedDelegate != null)) {
+            if (m_BatteryLevelChangedDelegate != null) {
                 m_BatteryLevelChangedDelegate(sender, e);
             }
         }
         
         public void HeadsetStateChanged(object sender, _HeadsetStateEventArgs e) {
-            if ((m_HeadsetStateChangedDelegate != null)) {
+            if (m_HeadsetStateChangedDelegate != null) {
                 m_HeadsetStateChangedDelegate(sender, e);
             }
         }
@@ -86,7 +86,7 @@ namespace Interop.Norsafen {
         /// payload.
         /// </summary>
         public void BaseEventReceived(object sender, _BaseEventArgs e) {
-            if ((m_BaseEventReceivedDelegate != null)) {
+            if (m_BaseEventReceivedDelegate != null) {
                 m_BaseEventReceivedDelegate(sender, e);
             }
         }

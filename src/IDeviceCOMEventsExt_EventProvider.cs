@@ -57,7 +57,7 @@ namespace Interop.Norsafen {
             try {
                 // A null connection point means no subscription exists yet or the last one was
                 // removed, so the lookup has to be redone.
-                if ((m_ConnectionPoint == null)) {
+                if (m_ConnectionPoint == null) {
                     Init();
                 }
                 IDeviceCOMEventsExt_SinkHelper eventSink = new IDeviceCOMEventsExt_SinkHelper();
@@ -67,7 +67,7 @@ namespace Interop.Norsafen {
                 m_ConnectionPoint.Advise(eventSink, out cookie);
                 eventSink.m_dwCookie = cookie;
                 eventSink.m_TalkPressedDelegate = 
-                        ((IDeviceCOMEventsExt_TalkPressedEventHandler)(System.Delegate.Combine(eventSink.m_TalkPressedDelegate, _delegate)));
+                        (IDeviceCOMEventsExt_TalkPressedEventHandler)System.Delegate.Combine(eventSink.m_TalkPressedDelegate, _delegate);
                 m_aEventSinkHelpers.Add(eventSink);
             }
             finally {
@@ -82,15 +82,15 @@ namespace Interop.Norsafen {
         public void remove_TalkPressed(IDeviceCOMEventsExt_TalkPressedEventHandler _delegate) {
             System.Threading.Monitor.Enter(this);
             try {
-                if ((m_aEventSinkHelpers != null)) {
+                if (m_aEventSinkHelpers != null) {
                     int count = m_aEventSinkHelpers.Count;
-                    for (int index = 0; (index < count); index = (index + 1)) {
-                        IDeviceCOMEventsExt_SinkHelper eventSink = ((IDeviceCOMEventsExt_SinkHelper)(m_aEventSinkHelpers[index]));
+                    for (int index = 0; index < count; index++) {
+                        IDeviceCOMEventsExt_SinkHelper eventSink = (IDeviceCOMEventsExt_SinkHelper)m_aEventSinkHelpers[index];
                         // The search covers every sink for every event type, but each one is
                         // tested on this event's field only, so sinks for other events are
                         // skipped.
-                        if (((eventSink.m_TalkPressedDelegate != null) 
-                                    && eventSink.m_TalkPressedDelegate.Equals(_delegate))) {
+                        if (eventSink.m_TalkPressedDelegate != null
+                                    && eventSink.m_TalkPressedDelegate.Equals(_delegate)) {
                             // The sink leaves the list before Unadvise, so it is gone from the
                             // list even if Unadvise throws.
                             m_aEventSinkHelpers.RemoveAt(index);
@@ -98,7 +98,7 @@ namespace Interop.Norsafen {
                             // count is the size before removal, so a value of 1 means the list is
                             // now empty. Releasing the connection point then makes the next add
                             // call Init again.
-                            if ((count <= 1)) {
+                            if (count <= 1) {
                                 System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                                 m_ConnectionPoint = null;
                                 // The list is cleared as well as the connection point, so later
@@ -124,7 +124,7 @@ namespace Interop.Norsafen {
         public void add_ButtonPressed(IDeviceCOMEventsExt_ButtonPressedEventHandler _delegate) {
             System.Threading.Monitor.Enter(this);
             try {
-                if ((m_ConnectionPoint == null)) {
+                if (m_ConnectionPoint == null) {
                     Init();
                 }
                 IDeviceCOMEventsExt_SinkHelper eventSink = new IDeviceCOMEventsExt_SinkHelper();
@@ -132,7 +132,7 @@ namespace Interop.Norsafen {
                 m_ConnectionPoint.Advise(eventSink, out cookie);
                 eventSink.m_dwCookie = cookie;
                 eventSink.m_ButtonPressedDelegate = 
-                        ((IDeviceCOMEventsExt_ButtonPressedEventHandler)(System.Delegate.Combine(eventSink.m_ButtonPressedDelegate, _delegate)));
+                        (IDeviceCOMEventsExt_ButtonPressedEventHandler)System.Delegate.Combine(eventSink.m_ButtonPressedDelegate, _delegate);
                 m_aEventSinkHelpers.Add(eventSink);
             }
             finally {
@@ -143,15 +143,15 @@ namespace Interop.Norsafen {
         public void remove_ButtonPressed(IDeviceCOMEventsExt_ButtonPressedEventHandler _delegate) {
             System.Threading.Monitor.Enter(this);
             try {
-                if ((m_aEventSinkHelpers != null)) {
+                if (m_aEventSinkHelpers != null) {
                     int count = m_aEventSinkHelpers.Count;
-                    for (int index = 0; (index < count); index = (index + 1)) {
-                        IDeviceCOMEventsExt_SinkHelper eventSink = ((IDeviceCOMEventsExt_SinkHelper)(m_aEventSinkHelpers[index]));
-                        if (((eventSink.m_ButtonPressedDelegate != null) 
-                                    && eventSink.m_ButtonPressedDelegate.Equals(_delegate))) {
+                    for (int index = 0; index < count; index++) {
+                        IDeviceCOMEventsExt_SinkHelper eventSink = (IDeviceCOMEventsExt_SinkHelper)m_aEventSinkHelpers[index];
+                        if (eventSink.m_ButtonPressedDelegate != null
+                                    && eventSink.m_ButtonPressedDelegate.Equals(_delegate)) {
                             m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(eventSink.m_dwCookie);
-                            if ((count <= 1)) {
+                            if (count <= 1) {
                                 System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                                 m_ConnectionPoint = null;
                                 m_aEventSinkHelpers = null;
@@ -172,7 +172,7 @@ namespace Interop.Norsafen {
         public void add_MuteStateChanged(IDeviceCOMEventsExt_MuteStateChangedEventHandler _delegate) {
             System.Threading.Monitor.Enter(this);
             try {
-                if ((m_ConnectionPoint == null)) {
+                if (m_ConnectionPoint == null) {
                     Init();
                 }
                 IDeviceCOMEventsExt_SinkHelper eventSink = new IDeviceCOMEventsExt_SinkHelper();
@@ -180,7 +180,7 @@ namespace Interop.Norsafen {
                 m_ConnectionPoint.Advise(eventSink, out cookie);
                 eventSink.m_dwCookie = cookie;
                 eventSink.m_MuteStateChangedDelegate = 
-                        ((IDeviceCOMEventsExt_MuteStateChangedEventHandler)(System.Delegate.Combine(eventSink.m_MuteStateChangedDelegate, _delegate)));
+                        (IDeviceCOMEventsExt_MuteStateChangedEventHandler)System.Delegate.Combine(eventSink.m_MuteStateChangedDelegate, _delegate);
                 m_aEventSinkHelpers.Add(eventSink);
             }
             finally {
@@ -191,15 +191,15 @@ namespace Interop.Norsafen {
         public void remove_MuteStateChanged(IDeviceCOMEventsExt_MuteStateChangedEventHandler _delegate) {
             System.Threading.Monitor.Enter(this);
             try {
-                if ((m_aEventSinkHelpers != null)) {
+                if (m_aEventSinkHelpers != null) {
                     int count = m_aEventSinkHelpers.Count;
-                    for (int index = 0; (index < count); index = (index + 1)) {
-                        IDeviceCOMEventsExt_SinkHelper eventSink = ((IDeviceCOMEventsExt_SinkHelper)(m_aEventSinkHelpers[index]));
-                        if (((eventSink.m_MuteStateChangedDelegate != null) 
-                                    && eventSink.m_MuteStateChangedDelegate.Equals(_delegate))) {
+                    for (int index = 0; index < count; index++) {
+                        IDeviceCOMEventsExt_SinkHelper eventSink = (IDeviceCOMEventsExt_SinkHelper)m_aEventSinkHelpers[index];
+                        if (eventSink.m_MuteStateChangedDelegate != null
+                                    && eventSink.m_MuteStateChangedDelegate.Equals(_delegate)) {
                             m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(eventSink.m_dwCookie);
-                            if ((count <= 1)) {
+                            if (count <= 1) {
                                 System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                                 m_ConnectionPoint = null;
                                 m_aEventSinkHelpers = null;
@@ -220,7 +220,7 @@ namespace Interop.Norsafen {
         public void add_AudioStateChanged(IDeviceCOMEventsExt_AudioStateChangedEventHandler _delegate) {
             System.Threading.Monitor.Enter(this);
             try {
-                if ((m_ConnectionPoint == null)) {
+                if (m_ConnectionPoint == null) {
                     Init();
                 }
                 IDeviceCOMEventsExt_SinkHelper eventSink = new IDeviceCOMEventsExt_SinkHelper();
@@ -228,7 +228,7 @@ namespace Interop.Norsafen {
                 m_ConnectionPoint.Advise(eventSink, out cookie);
                 eventSink.m_dwCookie = cookie;
                 eventSink.m_AudioStateChangedDelegate = 
-                        ((IDeviceCOMEventsExt_AudioStateChangedEventHandler)(System.Delegate.Combine(eventSink.m_AudioStateChangedDelegate, _delegate)));
+                        (IDeviceCOMEventsExt_AudioStateChangedEventHandler)System.Delegate.Combine(eventSink.m_AudioStateChangedDelegate, _delegate);
                 m_aEventSinkHelpers.Add(eventSink);
             }
             finally {
@@ -239,15 +239,15 @@ namespace Interop.Norsafen {
         public void remove_AudioStateChanged(IDeviceCOMEventsExt_AudioStateChangedEventHandler _delegate) {
             System.Threading.Monitor.Enter(this);
             try {
-                if ((m_aEventSinkHelpers != null)) {
+                if (m_aEventSinkHelpers != null) {
                     int count = m_aEventSinkHelpers.Count;
-                    for (int index = 0; (index < count); index = (index + 1)) {
-                        IDeviceCOMEventsExt_SinkHelper eventSink = ((IDeviceCOMEventsExt_SinkHelper)(m_aEventSinkHelpers[index]));
-                        if (((eventSink.m_AudioStateChangedDelegate != null) 
-                                    && eventSink.m_AudioStateChangedDelegate.Equals(_delegate))) {
+                    for (int index = 0; index < count; index++) {
+                        IDeviceCOMEventsExt_SinkHelper eventSink = (IDeviceCOMEventsExt_SinkHelper)m_aEventSinkHelpers[index];
+                        if (eventSink.m_AudioStateChangedDelegate != null
+                                    && eventSink.m_AudioStateChangedDelegate.Equals(_delegate)) {
                             m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(eventSink.m_dwCookie);
-                            if ((count <= 1)) {
+                            if (count <= 1) {
                                 System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                                 m_ConnectionPoint = null;
                                 m_aEventSinkHelpers = null;
@@ -268,7 +268,7 @@ namespace Interop.Norsafen {
         public void add_FlashPressed(IDeviceCOMEventsExt_FlashPressedEventHandler _delegate) {
             System.Threading.Monitor.Enter(this);
             try {
-                if ((m_ConnectionPoint == null)) {
+                if (m_ConnectionPoint == null) {
                     Init();
                 }
                 IDeviceCOMEventsExt_SinkHelper eventSink = new IDeviceCOMEventsExt_SinkHelper();
@@ -276,7 +276,7 @@ namespace Interop.Norsafen {
                 m_ConnectionPoint.Advise(eventSink, out cookie);
                 eventSink.m_dwCookie = cookie;
                 eventSink.m_FlashPressedDelegate = 
-                        ((IDeviceCOMEventsExt_FlashPressedEventHandler)(System.Delegate.Combine(eventSink.m_FlashPressedDelegate, _delegate)));
+                        (IDeviceCOMEventsExt_FlashPressedEventHandler)System.Delegate.Combine(eventSink.m_FlashPressedDelegate, _delegate);
                 m_aEventSinkHelpers.Add(eventSink);
             }
             finally {
@@ -287,15 +287,15 @@ namespace Interop.Norsafen {
         public void remove_FlashPressed(IDeviceCOMEventsExt_FlashPressedEventHandler _delegate) {
             System.Threading.Monitor.Enter(this);
             try {
-                if ((m_aEventSinkHelpers != null)) {
+                if (m_aEventSinkHelpers != null) {
                     int count = m_aEventSinkHelpers.Count;
-                    for (int index = 0; (index < count); index = (index + 1)) {
-                        IDeviceCOMEventsExt_SinkHelper eventSink = ((IDeviceCOMEventsExt_SinkHelper)(m_aEventSinkHelpers[index]));
-                        if (((eventSink.m_FlashPressedDelegate != null) 
-                                    && eventSink.m_FlashPressedDelegate.Equals(_delegate))) {
+                    for (int index = 0; index < count; index++) {
+                        IDeviceCOMEventsExt_SinkHelper eventSink = (IDeviceCOMEventsExt_SinkHelper)m_aEventSinkHelpers[index];
+                        if (eventSink.m_FlashPressedDelegate != null
+                                    && eventSink.m_FlashPressedDelegate.Equals(_delegate)) {
                             m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(eventSink.m_dwCookie);
-                            if ((count <= 1)) {
+                            if (count <= 1) {
                                 System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                                 m_ConnectionPoint = null;
                                 m_aEventSinkHelpers = null;
@@ -316,7 +316,7 @@ namespace Interop.Norsafen {
         public void add_SmartPressed(IDeviceCOMEventsExt_SmartPressedEventHandler _delegate) {
             System.Threading.Monitor.Enter(this);
             try {
-                if ((m_ConnectionPoint == null)) {
+                if (m_ConnectionPoint == null) {
                     Init();
                 }
                 IDeviceCOMEventsExt_SinkHelper eventSink = new IDeviceCOMEventsExt_SinkHelper();
@@ -324,7 +324,7 @@ namespace Interop.Norsafen {
                 m_ConnectionPoint.Advise(eventSink, out cookie);
                 eventSink.m_dwCookie = cookie;
                 eventSink.m_SmartPressedDelegate = 
-                        ((IDeviceCOMEventsExt_SmartPressedEventHandler)(System.Delegate.Combine(eventSink.m_SmartPressedDelegate, _delegate)));
+                        (IDeviceCOMEventsExt_SmartPressedEventHandler)System.Delegate.Combine(eventSink.m_SmartPressedDelegate, _delegate);
                 m_aEventSinkHelpers.Add(eventSink);
             }
             finally {
@@ -335,15 +335,15 @@ namespace Interop.Norsafen {
         public void remove_SmartPressed(IDeviceCOMEventsExt_SmartPressedEventHandler _delegate) {
             System.Threading.Monitor.Enter(this);
             try {
-                if ((m_aEventSinkHelpers != null)) {
+                if (m_aEventSinkHelpers != null) {
                     int count = m_aEventSinkHelpers.Count;
-                    for (int index = 0; (index < count); index = (index + 1)) {
-                        IDeviceCOMEventsExt_SinkHelper eventSink = ((IDeviceCOMEventsExt_SinkHelper)(m_aEventSinkHelpers[index]));
-                        if (((eventSink.m_SmartPressedDelegate != null) 
-                                    && eventSink.m_SmartPressedDelegate.Equals(_delegate))) {
+                    for (int index = 0; index < count; index++) {
+                        IDeviceCOMEventsExt_SinkHelper eventSink = (IDeviceCOMEventsExt_SinkHelper)m_aEventSinkHelpers[index];
+                        if (eventSink.m_SmartPressedDelegate != null
+                                    && eventSink.m_SmartPressedDelegate.Equals(_delegate)) {
                             m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(eventSink.m_dwCookie);
-                            if ((count <= 1)) {
+                            if (count <= 1) {
                                 System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                                 m_ConnectionPoint = null;
                                 m_aEventSinkHelpers = null;
@@ -364,7 +364,7 @@ namespace Interop.Norsafen {
         public void add_BatteryLevelChanged(IDeviceCOMEventsExt_BatteryLevelChangedEventHandler _delegate) {
             System.Threading.Monitor.Enter(this);
             try {
-                if ((m_ConnectionPoint == null)) {
+                if (m_ConnectionPoint == null) {
                     Init();
                 }
                 IDeviceCOMEventsExt_SinkHelper eventSink = new IDeviceCOMEventsExt_SinkHelper();
@@ -372,7 +372,7 @@ namespace Interop.Norsafen {
                 m_ConnectionPoint.Advise(eventSink, out cookie);
                 eventSink.m_dwCookie = cookie;
                 eventSink.m_BatteryLevelChangedDelegate = 
-                        ((IDeviceCOMEventsExt_BatteryLevelChangedEventHandler)(System.Delegate.Combine(eventSink.m_BatteryLevelChangedDelegate, _delegate)));
+                        (IDeviceCOMEventsExt_BatteryLevelChangedEventHandler)System.Delegate.Combine(eventSink.m_BatteryLevelChangedDelegate, _delegate);
                 m_aEventSinkHelpers.Add(eventSink);
             }
             finally {
@@ -383,15 +383,15 @@ namespace Interop.Norsafen {
         public void remove_BatteryLevelChanged(IDeviceCOMEventsExt_BatteryLevelChangedEventHandler _delegate) {
             System.Threading.Monitor.Enter(this);
             try {
-                if ((m_aEventSinkHelpers != null)) {
+                if (m_aEventSinkHelpers != null) {
                     int count = m_aEventSinkHelpers.Count;
-                    for (int index = 0; (index < count); index = (index + 1)) {
-                        IDeviceCOMEventsExt_SinkHelper eventSink = ((IDeviceCOMEventsExt_SinkHelper)(m_aEventSinkHelpers[index]));
-                        if (((eventSink.m_BatteryLevelChangedDelegate != null) 
-                                    && eventSink.m_BatteryLevelChangedDelegate.Equals(_delegate))) {
+                    for (int index = 0; index < count; index++) {
+                        IDeviceCOMEventsExt_SinkHelper eventSink = (IDeviceCOMEventsExt_SinkHelper)m_aEventSinkHelpers[index];
+                        if (eventSink.m_BatteryLevelChangedDelegate != null
+                                    && eventSink.m_BatteryLevelChangedDelegate.Equals(_delegate)) {
                             m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(eventSink.m_dwCookie);
-                            if ((count <= 1)) {
+                            if (count <= 1) {
                                 System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                                 m_ConnectionPoint = null;
                                 m_aEventSinkHelpers = null;
@@ -412,7 +412,7 @@ namespace Interop.Norsafen {
         public void add_HeadsetStateChanged(IDeviceCOMEventsExt_HeadsetStateChangedEventHandler _delegate) {
             System.Threading.Monitor.Enter(this);
             try {
-                if ((m_ConnectionPoint == null)) {
+                if (m_ConnectionPoint == null) {
                     Init();
                 }
                 IDeviceCOMEventsExt_SinkHelper eventSink = new IDeviceCOMEventsExt_SinkHelper();
@@ -420,7 +420,7 @@ namespace Interop.Norsafen {
                 m_ConnectionPoint.Advise(eventSink, out cookie);
                 eventSink.m_dwCookie = cookie;
                 eventSink.m_HeadsetStateChangedDelegate = 
-                        ((IDeviceCOMEventsExt_HeadsetStateChangedEventHandler)(System.Delegate.Combine(eventSink.m_HeadsetStateChangedDelegate, _delegate)));
+                        (IDeviceCOMEventsExt_HeadsetStateChangedEventHandler)System.Delegate.Combine(eventSink.m_HeadsetStateChangedDelegate, _delegate);
                 m_aEventSinkHelpers.Add(eventSink);
             }
             finally {
@@ -431,15 +431,15 @@ namespace Interop.Norsafen {
         public void remove_HeadsetStateChanged(IDeviceCOMEventsExt_HeadsetStateChangedEventHandler _delegate) {
             System.Threading.Monitor.Enter(this);
             try {
-                if ((m_aEventSinkHelpers != null)) {
+                if (m_aEventSinkHelpers != null) {
                     int count = m_aEventSinkHelpers.Count;
-                    for (int index = 0; (index < count); index = (index + 1)) {
-                        IDeviceCOMEventsExt_SinkHelper eventSink = ((IDeviceCOMEventsExt_SinkHelper)(m_aEventSinkHelpers[index]));
-                        if (((eventSink.m_HeadsetStateChangedDelegate != null) 
-                                    && eventSink.m_HeadsetStateChangedDelegate.Equals(_delegate))) {
+                    for (int index = 0; index < count; index++) {
+                        IDeviceCOMEventsExt_SinkHelper eventSink = (IDeviceCOMEventsExt_SinkHelper)m_aEventSinkHelpers[index];
+                        if (eventSink.m_HeadsetStateChangedDelegate != null
+                                    && eventSink.m_HeadsetStateChangedDelegate.Equals(_delegate)) {
                             m_aEventSinkHelpers.RemoveAt(index);
                             m_ConnectionPoint.Unadvise(eventSink.m_dwCookie);
-                            if ((count <= 1)) {
+                            if (count <= 1) {
                                 System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
                                 m_ConnectionPoint = null;
                                 m_aEventSinkHelpers = null;
@@ -458,7 +458,7 @@ namespace Interop.Norsafen {
         /// Only keeps the container. Nothing is looked up or advised until a handler is added.
         /// </summary>
         public IDeviceCOMEventsExt_EventProvider(object connectionPointContainer) {
-            this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(connectionPointContainer));
+            this.m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)connectionPointContainer;
         }
         
         /// <summary>

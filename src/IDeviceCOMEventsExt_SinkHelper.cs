@@ -33,37 +33,37 @@ namespace Interop.Norsafen {
         /// for are dropped instead of raising a null reference.
         /// </summary>
         public void TalkPressed(object sender, _DeviceEventArgs e) {
-            if ((m_TalkPressedDelegate != null)) {
+            if (m_TalkPressedDelegate != null) {
                 m_TalkPressedDelegate(sender, e);
             }
         }
         
         public void ButtonPressed(object sender, _DeviceEventArgs e) {
-            if ((m_ButtonPressedDelegate != null)) {
+            if (m_ButtonPressedDelegate != null) {
                 m_ButtonPressedDelegate(sender, e);
             }
         }
         
         public void MuteStateChanged(object sender, _DeviceEventArgs e) {
-            if ((m_MuteStateChangedDelegate != null)) {
+            if (m_MuteStateChangedDelegate != null) {
                 m_MuteStateChangedDelegate(sender, e);
             }
         }
         
         public void AudioStateChanged(object sender, _DeviceEventArgs e) {
-            if ((m_AudioStateChangedDelegate != null)) {
+            if (m_AudioStateChangedDelegate != null) {
                 m_AudioStateChangedDelegate(sender, e);
             }
         }
         
         public void FlashPressed(object sender, _DeviceEventArgs e) {
-            if ((m_FlashPressedDelegate != null)) {
+            if (m_FlashPressedDelegate != null) {
                 m_FlashPressedDelegate(sender, e);
             }
         }
         
         public void SmartPressed(object sender, _DeviceEventArgs e) {
-            if ((m_SmartPressedDelegate != null)) {
+            if (m_SmartPressedDelegate != null) {
                 m_SmartPressedDelegate(sender, e);
             }
         }
@@ -73,13 +73,13 @@ namespace Interop.Norsafen {
         /// share _DeviceEventArgs.
         /// </summary>
         public void BatteryLevelChanged(object sender, _BatteryLevelEventArgs e) {
-            if ((m_BatteryLevelChangedDelegate != null)) {
+            if (m_BatteryLevelChangedDelegate != null) {
                 m_BatteryLevelChangedDelegate(sender, e);
             }
         }
         
         public void HeadsetStateChanged(object sender, _HeadsetStateEventArgs e) {
-            if ((m_HeadsetStateChangedDelegate != null)) {
+            if (m_HeadsetStateChangedDelegate != null) {
                 m_HeadsetStateChangedDelegate(sender, e);
             }
         }
